@@ -5,7 +5,6 @@ using Agilent.CYVOTOR.Calibration.ConnectionList;
 using Metas.UncLib.Core;
 using System.Xml.Serialization;
 using Agilent.CYVOTOR.Calibration.PortTransmissionMedia;
-using Agilent.CYVOTOR.Calibration.CalibrationMethod.AlgorithmHelpers;
 
 namespace Agilent.CYVOTOR.Calibration.CalibrationMethod
 {

@@ -1,0 +1,9 @@
+namespace Agilent.CYVOTOR.Calibration.CalStandard
+{
+    /// <summary>
+    /// A calibration standard of a kit; named by the method signatures only.
+    /// </summary>
+    public class Standard
+    {
+    }
+}
