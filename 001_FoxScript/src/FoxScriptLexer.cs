@@ -139,7 +139,7 @@ public class FoxScriptLexer : Lexer
     public void mIF() // throws RecognitionException [2]
     {
     		int _type = IF;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -162,7 +162,7 @@ public class FoxScriptLexer : Lexer
     public void mELSE() // throws RecognitionException [2]
     {
     		int _type = ELSE;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -185,7 +185,7 @@ public class FoxScriptLexer : Lexer
     public void mASSIGN() // throws RecognitionException [2]
     {
     		int _type = ASSIGN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -207,7 +207,7 @@ public class FoxScriptLexer : Lexer
     public void mPRINT() // throws RecognitionException [2]
     {
     		int _type = PRINT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -230,7 +230,7 @@ public class FoxScriptLexer : Lexer
     public void mWHILE() // throws RecognitionException [2]
     {
     		int _type = WHILE;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -253,7 +253,7 @@ public class FoxScriptLexer : Lexer
     public void mRETURN() // throws RecognitionException [2]
     {
     		int _type = RETURN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -276,7 +276,7 @@ public class FoxScriptLexer : Lexer
     public void mDEF() // throws RecognitionException [2]
     {
     		int _type = DEF;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -299,7 +299,7 @@ public class FoxScriptLexer : Lexer
     public void mADD() // throws RecognitionException [2]
     {
     		int _type = ADD;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -321,7 +321,7 @@ public class FoxScriptLexer : Lexer
     public void mSUB() // throws RecognitionException [2]
     {
     		int _type = SUB;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -343,7 +343,7 @@ public class FoxScriptLexer : Lexer
     public void mMUL() // throws RecognitionException [2]
     {
     		int _type = MUL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -365,7 +365,7 @@ public class FoxScriptLexer : Lexer
     public void mDIV() // throws RecognitionException [2]
     {
     		int _type = DIV;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -387,7 +387,7 @@ public class FoxScriptLexer : Lexer
     public void mEQ() // throws RecognitionException [2]
     {
     		int _type = EQ;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -410,7 +410,7 @@ public class FoxScriptLexer : Lexer
     public void mNEQ() // throws RecognitionException [2]
     {
     		int _type = NEQ;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -433,7 +433,7 @@ public class FoxScriptLexer : Lexer
     public void mLT() // throws RecognitionException [2]
     {
     		int _type = LT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -455,7 +455,7 @@ public class FoxScriptLexer : Lexer
     public void mGT() // throws RecognitionException [2]
     {
     		int _type = GT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -477,7 +477,7 @@ public class FoxScriptLexer : Lexer
     public void mSTRUCT() // throws RecognitionException [2]
     {
     		int _type = STRUCT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -500,7 +500,7 @@ public class FoxScriptLexer : Lexer
     public void mDOT() // throws RecognitionException [2]
     {
     		int _type = DOT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -522,7 +522,7 @@ public class FoxScriptLexer : Lexer
     public void mNEW() // throws RecognitionException [2]
     {
     		int _type = NEW;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -545,7 +545,7 @@ public class FoxScriptLexer : Lexer
     public void mDELETE() // throws RecognitionException [2]
     {
     		int _type = DELETE;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -568,7 +568,7 @@ public class FoxScriptLexer : Lexer
     public void mNULL() // throws RecognitionException [2]
     {
     		int _type = NULL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -591,7 +591,7 @@ public class FoxScriptLexer : Lexer
     public void mFORM() // throws RecognitionException [2]
     {
     		int _type = FORM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -614,7 +614,7 @@ public class FoxScriptLexer : Lexer
     public void mBUTTON() // throws RecognitionException [2]
     {
     		int _type = BUTTON;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -637,7 +637,7 @@ public class FoxScriptLexer : Lexer
     public void mCHECKBOX() // throws RecognitionException [2]
     {
     		int _type = CHECKBOX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -660,7 +660,7 @@ public class FoxScriptLexer : Lexer
     public void mCOMBOBOX() // throws RecognitionException [2]
     {
     		int _type = COMBOBOX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -683,7 +683,7 @@ public class FoxScriptLexer : Lexer
     public void mLABEL() // throws RecognitionException [2]
     {
     		int _type = LABEL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -706,7 +706,7 @@ public class FoxScriptLexer : Lexer
     public void mLISTBOX() // throws RecognitionException [2]
     {
     		int _type = LISTBOX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -729,7 +729,7 @@ public class FoxScriptLexer : Lexer
     public void mLISTVIEW() // throws RecognitionException [2]
     {
     		int _type = LISTVIEW;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -752,7 +752,7 @@ public class FoxScriptLexer : Lexer
     public void mNUMERICUPDOWN() // throws RecognitionException [2]
     {
     		int _type = NUMERICUPDOWN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -775,7 +775,7 @@ public class FoxScriptLexer : Lexer
     public void mPANEL() // throws RecognitionException [2]
     {
     		int _type = PANEL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -798,7 +798,7 @@ public class FoxScriptLexer : Lexer
     public void mPICTUREBOX() // throws RecognitionException [2]
     {
     		int _type = PICTUREBOX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -821,7 +821,7 @@ public class FoxScriptLexer : Lexer
     public void mPROGRESSBAR() // throws RecognitionException [2]
     {
     		int _type = PROGRESSBAR;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -844,7 +844,7 @@ public class FoxScriptLexer : Lexer
     public void mRADIOBUTTON() // throws RecognitionException [2]
     {
     		int _type = RADIOBUTTON;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -867,7 +867,7 @@ public class FoxScriptLexer : Lexer
     public void mSPLITTER() // throws RecognitionException [2]
     {
     		int _type = SPLITTER;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -890,7 +890,7 @@ public class FoxScriptLexer : Lexer
     public void mTABCONTROL() // throws RecognitionException [2]
     {
     		int _type = TABCONTROL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -913,7 +913,7 @@ public class FoxScriptLexer : Lexer
     public void mTEXTBOX() // throws RecognitionException [2]
     {
     		int _type = TEXTBOX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -936,7 +936,7 @@ public class FoxScriptLexer : Lexer
     public void mTRACKBAR() // throws RecognitionException [2]
     {
     		int _type = TRACKBAR;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -959,7 +959,7 @@ public class FoxScriptLexer : Lexer
     public void mTREEVIEW() // throws RecognitionException [2]
     {
     		int _type = TREEVIEW;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -982,7 +982,7 @@ public class FoxScriptLexer : Lexer
     public void mDATETIME() // throws RecognitionException [2]
     {
     		int _type = DATETIME;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1005,7 +1005,7 @@ public class FoxScriptLexer : Lexer
     public void mGRID() // throws RecognitionException [2]
     {
     		int _type = GRID;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1028,7 +1028,7 @@ public class FoxScriptLexer : Lexer
     public void mFILELIST() // throws RecognitionException [2]
     {
     		int _type = FILELIST;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1051,7 +1051,7 @@ public class FoxScriptLexer : Lexer
     public void mSTRINGEDIT() // throws RecognitionException [2]
     {
     		int _type = STRINGEDIT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1074,7 +1074,7 @@ public class FoxScriptLexer : Lexer
     public void mGRAPH() // throws RecognitionException [2]
     {
     		int _type = GRAPH;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1097,7 +1097,7 @@ public class FoxScriptLexer : Lexer
     public void mMETER() // throws RecognitionException [2]
     {
     		int _type = METER;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1120,7 +1120,7 @@ public class FoxScriptLexer : Lexer
     public void mMEAS() // throws RecognitionException [2]
     {
     		int _type = MEAS;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1143,7 +1143,7 @@ public class FoxScriptLexer : Lexer
     public void mMODE() // throws RecognitionException [2]
     {
     		int _type = MODE;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1166,7 +1166,7 @@ public class FoxScriptLexer : Lexer
     public void mMENU() // throws RecognitionException [2]
     {
     		int _type = MENU;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1189,7 +1189,7 @@ public class FoxScriptLexer : Lexer
     public void mMATH() // throws RecognitionException [2]
     {
     		int _type = MATH;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1212,7 +1212,7 @@ public class FoxScriptLexer : Lexer
     public void mCAL() // throws RecognitionException [2]
     {
     		int _type = CAL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1235,7 +1235,7 @@ public class FoxScriptLexer : Lexer
     public void mCOMPLEX() // throws RecognitionException [2]
     {
     		int _type = COMPLEX;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1258,7 +1258,7 @@ public class FoxScriptLexer : Lexer
     public void mSCREEN() // throws RecognitionException [2]
     {
     		int _type = SCREEN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1281,7 +1281,7 @@ public class FoxScriptLexer : Lexer
     public void mCONTROL() // throws RecognitionException [2]
     {
     		int _type = CONTROL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1304,7 +1304,7 @@ public class FoxScriptLexer : Lexer
     public void mIO() // throws RecognitionException [2]
     {
     		int _type = IO;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1327,7 +1327,7 @@ public class FoxScriptLexer : Lexer
     public void mUSB() // throws RecognitionException [2]
     {
     		int _type = USB;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1350,7 +1350,7 @@ public class FoxScriptLexer : Lexer
     public void mSYS() // throws RecognitionException [2]
     {
     		int _type = SYS;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1373,7 +1373,7 @@ public class FoxScriptLexer : Lexer
     public void mARRAY() // throws RecognitionException [2]
     {
     		int _type = ARRAY;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1396,7 +1396,7 @@ public class FoxScriptLexer : Lexer
     public void mDICTIONARY() // throws RecognitionException [2]
     {
     		int _type = DICTIONARY;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1419,7 +1419,7 @@ public class FoxScriptLexer : Lexer
     public void mT__85() // throws RecognitionException [2]
     {
     		int _type = T__85;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1441,7 +1441,7 @@ public class FoxScriptLexer : Lexer
     public void mT__86() // throws RecognitionException [2]
     {
     		int _type = T__86;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1463,7 +1463,7 @@ public class FoxScriptLexer : Lexer
     public void mT__87() // throws RecognitionException [2]
     {
     		int _type = T__87;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1485,7 +1485,7 @@ public class FoxScriptLexer : Lexer
     public void mT__88() // throws RecognitionException [2]
     {
     		int _type = T__88;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1507,7 +1507,7 @@ public class FoxScriptLexer : Lexer
     public void mT__89() // throws RecognitionException [2]
     {
     		int _type = T__89;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1529,7 +1529,7 @@ public class FoxScriptLexer : Lexer
     public void mT__90() // throws RecognitionException [2]
     {
     		int _type = T__90;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1551,7 +1551,7 @@ public class FoxScriptLexer : Lexer
     public void mT__91() // throws RecognitionException [2]
     {
     		int _type = T__91;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1573,7 +1573,7 @@ public class FoxScriptLexer : Lexer
     public void mT__92() // throws RecognitionException [2]
     {
     		int _type = T__92;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1595,7 +1595,7 @@ public class FoxScriptLexer : Lexer
     public void mBOOLEAN() // throws RecognitionException [2]
     {
     		int _type = BOOLEAN;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1648,7 +1648,7 @@ public class FoxScriptLexer : Lexer
     public void mID() // throws RecognitionException [2]
     {
     		int _type = ID;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1705,7 +1705,7 @@ public class FoxScriptLexer : Lexer
     public void mINTEGER() // throws RecognitionException [2]
     {
     		int _type = INTEGER;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1748,7 +1748,7 @@ public class FoxScriptLexer : Lexer
     public void mINT() // throws RecognitionException [2]
     {
     		int _type = INT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1771,7 +1771,7 @@ public class FoxScriptLexer : Lexer
     public void mFLOAT() // throws RecognitionException [2]
     {
     		int _type = FLOAT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -1938,7 +1938,7 @@ public class FoxScriptLexer : Lexer
     public void mCOMMENT() // throws RecognitionException [2]
     {
     		int _type = COMMENT;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2086,7 +2086,7 @@ public class FoxScriptLexer : Lexer
     public void mWS() // throws RecognitionException [2]
     {
     		int _type = WS;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2119,7 +2119,7 @@ public class FoxScriptLexer : Lexer
     public void mSTRING() // throws RecognitionException [2]
     {
     		int _type = STRING;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2179,7 +2179,7 @@ public class FoxScriptLexer : Lexer
     public void mCHAR() // throws RecognitionException [2]
     {
     		int _type = CHAR;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2246,7 +2246,7 @@ public class FoxScriptLexer : Lexer
     public void mHEXNUM() // throws RecognitionException [2]
     {
     		int _type = HEXNUM;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2293,7 +2293,7 @@ public class FoxScriptLexer : Lexer
     public void mESC_SEQ() // throws RecognitionException [2]
     {
     		int _type = ESC_SEQ;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -2632,7 +2632,7 @@ public class FoxScriptLexer : Lexer
     public void mNL() // throws RecognitionException [2]
     {
     		int _type = NL;
-    		int _channel = DEFAULT_TOKEN_CHANNEL;
+    		int _channel = DefaultTokenChannel;
     	
         try 
     	{
@@ -3149,17 +3149,17 @@ public class FoxScriptLexer : Lexer
     	private const string DFA10_eofS =
     	    "\u0006\uffff";
     	private const string DFA10_minS =
-    	    "";
+    	    "\u0001\u002b\u0002\u002e\u0003\uffff";
     	private const string DFA10_maxS =
-    	    "";
+    	    "\u0002\u0039\u0001\u0065\u0003\uffff";
     	private const string DFA10_acceptS =
-    	    "";
+    	    "\u0003\uffff\u0001\u0002\u0001\u0001\u0001\u0003";
     	private const string DFA10_specialS =
     	    "\u0006\uffff}>";
     	private static readonly string[] DFA10_transitionS = {
-    			"",
-    			"",
-    			"",
+    			"\u0001\u0001\u0001\uffff\u0001\u0001\u0001\u0003\u0001\uffff\u000a\u0002",
+    			"\u0001\u0003\u0001\uffff\u000a\u0002",
+    			"\u0001\u0004\u0001\uffff\u000a\u0002\u000b\uffff\u0001\u0005\u001f\uffff\u0001\u0005",
     			"",
     			"",
     			""
@@ -3171,7 +3171,7 @@ public class FoxScriptLexer : Lexer
     	private static readonly char[] DFA10_max = DFA.UnpackEncodedStringToUnsignedChars(DFA10_maxS);
     	private static readonly short[] DFA10_accept = DFA.UnpackEncodedString(DFA10_acceptS);
     	private static readonly short[] DFA10_special = DFA.UnpackEncodedString(DFA10_specialS);
-    	private static readonly short[][] DFA10_transition = DFA.UnpackEncodedStringArray(DFA10_transitionS);
+    	private static readonly short[][] DFA10_transition = System.Array.ConvertAll(DFA10_transitionS, DFA.UnpackEncodedString);
 
     	protected class DFA10 : DFA
     	{
@@ -3197,19 +3197,19 @@ public class FoxScriptLexer : Lexer
     	}
 
     	const string DFA24_eotS =
-    	    "\uffff";
+    	    "\u0001\uffff\u0002\u002b\u0001\u0037\u0004\u002b\u0001\u003c\u0001\u0040\u0001\uffff\u0001\u0042\u0003\uffff\u0001\u002b\u0001\u0044\u0010\u002b\u0008\uffff\u0002\u002b\u0001\uffff\u0001\u0067\u0001\u0033\u0002\uffff\u0001\u0067\u0003\uffff\u0001\u0069\u0001\u002b\u0002\uffff\u0004\u002b\u0001\uffff\u0001\u0070\u0001\uffff\u0001\u0070\u0003\uffff\u0001\u002b\u0001\uffff\u001c\u002b\u0001\u0093\u0004\u002b\u0004\uffff\u0004\u002b\u0001\u009c\u0001\u002b\u0001\uffff\u0001\u002b\u0001\u009f\u0012\u002b\u0001\u00b3\u000d\u002b\u0001\uffff\u0001\u00c1\u0003\u002b\u0001\u00c5\u0003\u002b\u0001\uffff\u0002\u002b\u0001\uffff\u0001\u00cb\u0001\u00cc\u0011\u002b\u0001\uffff\u0006\u002b\u0001\u00e5\u0002\u002b\u0001\u00e8\u0001\u00e9\u0001\u00ea\u0001\u00eb\u0001\uffff\u0001\u002b\u0001\u00ed\u0001\u002b\u0001\uffff\u0001\u00ef\u0001\u00f0\u0003\u002b\u0002\uffff\u0007\u002b\u0001\u00fb\u0003\u002b\u0001\u00ff\u000c\u002b\u0001\uffff\u0001\u010c\u0001\u010d\u0004\uffff\u0001\u010e\u0001\uffff\u0001\u00ed\u0002\uffff\u0001\u010f\u0001\u0110\u0001\u0111\u0001\u002b\u0001\u0113\u0005\u002b\u0001\uffff\u0003\u002b\u0001\uffff\u0005\u002b\u0001\u0121\u0006\u002b\u0006\uffff\u0001\u002b\u0001\uffff\u0002\u002b\u0001\u012b\u0001\u012c\u0001\u002b\u0001\u012e\u0007\u002b\u0001\uffff\u0001\u002b\u0001\u0137\u0004\u002b\u0001\u013c\u0001\u013d\u0001\u013e\u0002\uffff\u0001\u002b\u0001\uffff\u0001\u0140\u0004\u002b\u0001\u0145\u0002\u002b\u0001\uffff\u0001\u0148\u0001\u0149\u0001\u014a\u0001\u002b\u0003\uffff\u0001\u002b\u0001\uffff\u0004\u002b\u0001\uffff\u0002\u002b\u0003\uffff\u0003\u002b\u0001\u0156\u0002\u002b\u0001\u0159\u0001\u015a\u0001\u015b\u0001\u015c\u0001\u002b\u0001\uffff\u0001\u015e\u0001\u015f\u0004\uffff\u0001\u002b\u0002\uffff\u0001\u0161\u0001\uffff";
     	const string DFA24_eofS =
     	    "\u0162\uffff";
     	const string DFA24_minS =
-    	    "";
+    	    "\u0001\u0009\u0001\u0066\u0001\u006c\u0001\u003d\u0001\u0072\u0001\u0068\u0002\u0065\u0002\u002e\u0001\uffff\u0001\u002a\u0003\uffff\u0001\u0074\u0001\u0030\u0001\u0065\u0001\u0069\u0001\u0075\u0002\u0061\u0001\u0075\u0002\u0061\u0001\u0063\u0002\u0061\u0001\u0072\u0001\u0061\u0001\u004f\u0001\u0053\u0001\u0072\u0008\uffff\u0001\u0072\u0001\u0061\u0001\uffff\u0001\u002e\u0001\u000a\u0002\uffff\u0001\u002e\u0003\uffff\u0001\u0030\u0001\u0073\u0002\uffff\u0002\u0069\u0001\u0074\u0001\u0066\u0001\uffff\u0001\u002e\u0001\uffff\u0001\u002e\u0003\uffff\u0001\u0072\u0001\uffff\u0001\u0077\u0001\u006c\u0001\u0072\u0001\u006c\u0001\u0074\u0001\u0065\u0001\u006d\u0001\u006c\u0001\u0062\u0001\u0073\u0001\u006d\u0001\u006e\u0001\u0063\u0001\u006f\u0001\u0064\u0001\u006c\u0002\u0072\u0001\u0073\u0001\u0062\u0001\u0078\u0001\u0061\u0001\u0074\u0001\u0063\u0002\u0061\u0001\u0064\u0001\u0074\u0001\u0030\u0001\u0042\u0001\u0072\u0001\u0075\u0001\u006c\u0004\uffff\u0001\u0065\u0001\u006e\u0001\u006c\u0001\u0075\u0001\u0030\u0001\u0065\u0001\uffff\u0001\u0075\u0001\u0030\u0001\u006c\u0001\u006d\u0001\u0065\u0001\u0074\u0001\u0063\u0001\u0062\u0001\u0074\u0001\u0069\u0001\u0065\u0001\u0074\u0002\u0065\u0001\u0074\u0001\u0067\u0003\u0069\u0001\u0065\u0001\u0030\u0001\u0043\u0001\u0074\u0001\u0063\u0002\u0065\u0001\u0074\u0001\u0064\u0001\u0070\u0001\u0065\u0001\u0073\u0001\u0075\u0001\u0065\u0001\u0068\u0001\uffff\u0001\u0030\u0001\u0061\u0001\u0065\u0001\u0073\u0001\u0030\u0001\u0074\u0001\u0065\u0001\u0072\u0001\uffff\u0001\u0074\u0001\u0063\u0001\uffff\u0002\u0030\u0001\u004c\u0001\u006f\u0001\u006b\u0001\u006f\u0001\u006c\u0001\u0072\u0001\u0062\u0001\u006c\u0001\u0042\u0001\u0072\u0001\u006c\u0001\u0075\u0001\u0072\u0001\u006f\u0001\u0074\u0001\u006e\u0001\u0065\u0001\uffff\u0001\u006f\u0001\u0042\u0001\u006b\u0001\u0056\u0001\u0054\u0001\u0069\u0001\u0030\u0001\u0068\u0001\u0072\u0004\u0030\u0001\uffff\u0001\u0079\u0001\u0030\u0001\u0065\u0001\uffff\u0002\u0030\u0001\u006e\u0001\u0065\u0001\u0074\u0002\uffff\u0001\u0069\u0001\u006e\u0002\u0042\u0001\u0065\u0001\u006f\u0001\u0072\u0001\u0030\u0001\u006f\u0002\u0069\u0001\u0030\u0001\u0072\u0001\u0065\u0001\u0042\u0001\u0074\u0001\u0067\u0002\u006e\u0001\u006f\u0001\u0042\u0002\u0069\u0001\u006f\u0001\uffff\u0002\u0030\u0004\uffff\u0001\u0030\u0001\uffff\u0001\u0030\u0002\uffff\u0003\u0030\u0001\u0073\u0001\u0030\u0002\u006f\u0001\u0078\u0001\u006c\u0001\u0061\u0001\uffff\u0001\u0078\u0001\u0065\u0001\u0063\u0001\uffff\u0001\u0065\u0001\u0073\u0001\u0075\u0001\u0065\u0001\u0045\u0001\u0030\u0001\u0074\u0001\u0078\u0001\u0061\u0001\u0065\u0001\u006d\u0001\u006e\u0006\uffff\u0001\u0074\u0001\uffff\u0002\u0078\u0002\u0030\u0001\u0074\u0001\u0030\u0001\u0077\u0001\u0055\u0001\u0042\u0001\u0073\u0001\u0074\u0001\u0072\u0001\u0064\u0001\uffff\u0001\u0072\u0001\u0030\u0001\u0072\u0001\u0077\u0001\u0065\u0001\u0061\u0003\u0030\u0002\uffff\u0001\u0069\u0001\uffff\u0001\u0030\u0001\u0070\u0001\u006f\u0001\u0042\u0001\u0074\u0001\u0030\u0001\u0069\u0001\u006f\u0001\uffff\u0003\u0030\u0001\u0072\u0003\uffff\u0001\u006f\u0001\uffff\u0001\u0044\u0001\u0078\u0001\u0061\u0001\u006f\u0001\uffff\u0001\u0074\u0001\u006c\u0003\uffff\u0001\u0079\u0001\u006e\u0001\u006f\u0001\u0030\u0001\u0072\u0001\u006e\u0004\u0030\u0001\u0077\u0001\uffff\u0002\u0030\u0004\uffff\u0001\u006e\u0002\uffff\u0001\u0030\u0001\uffff";
     	const string DFA24_maxS =
-    	    "";
+    	    "\u0001\u007d\u0001\u0066\u0001\u006c\u0001\u003d\u0001\u0072\u0001\u0068\u0002\u0065\u0002\u0039\u0001\uffff\u0001\u002f\u0003\uffff\u0001\u0074\u0001\u0039\u0001\u0075\u0001\u006f\u0001\u0075\u0001\u006f\u0001\u0069\u0001\u0075\u0001\u0072\u0001\u0061\u0001\u0079\u0001\u0072\u0001\u0069\u0001\u0072\u0001\u006f\u0001\u004f\u0001\u0053\u0001\u0072\u0008\uffff\u0001\u0072\u0001\u0061\u0001\uffff\u0001\u0078\u0001\u000a\u0002\uffff\u0001\u0065\u0003\uffff\u0001\u007a\u0001\u0073\u0002\uffff\u0002\u0069\u0001\u0074\u0001\u006c\u0001\uffff\u0001\u0078\u0001\uffff\u0001\u0065\u0003\uffff\u0001\u0072\u0001\uffff\u0001\u0077\u0001\u006c\u0001\u0072\u0001\u006c\u0001\u0074\u0001\u0065\u0001\u006e\u0001\u006c\u0001\u0062\u0001\u0073\u0001\u006d\u0001\u006e\u0001\u0063\u0001\u006f\u0001\u0064\u0001\u006c\u0002\u0072\u0001\u0073\u0001\u0062\u0001\u0078\u0001\u0065\u0001\u0074\u0001\u0063\u0001\u0069\u0001\u0074\u0001\u0064\u0001\u0074\u0001\u007a\u0001\u0042\u0001\u0072\u0001\u0075\u0001\u006c\u0004\uffff\u0001\u0065\u0001\u006e\u0001\u006c\u0001\u0075\u0001\u007a\u0001\u0065\u0001\uffff\u0001\u0075\u0001\u007a\u0001\u006c\u0001\u006d\u0001\u0065\u0001\u0074\u0001\u0063\u0001\u0070\u0001\u0074\u0001\u0069\u0001\u0065\u0001\u0074\u0002\u0065\u0001\u0074\u0001\u0067\u0003\u0069\u0001\u0065\u0001\u007a\u0001\u0043\u0001\u0074\u0001\u0063\u0002\u0065\u0001\u0074\u0001\u0064\u0001\u0070\u0001\u0065\u0001\u0073\u0001\u0075\u0001\u0065\u0001\u0068\u0001\uffff\u0001\u007a\u0001\u0061\u0001\u0065\u0001\u0073\u0001\u007a\u0001\u0074\u0001\u0065\u0001\u0072\u0001\uffff\u0001\u0074\u0001\u0063\u0001\uffff\u0002\u007a\u0001\u004c\u0001\u006f\u0001\u006b\u0001\u006f\u0001\u006c\u0001\u0072\u0001\u0062\u0001\u006c\u0001\u0056\u0001\u0072\u0001\u006c\u0001\u0075\u0001\u0072\u0001\u006f\u0001\u0074\u0001\u006e\u0001\u0065\u0001\uffff\u0001\u006f\u0001\u0042\u0001\u006b\u0001\u0056\u0001\u0054\u0001\u0069\u0001\u007a\u0001\u0068\u0001\u0072\u0004\u007a\u0001\uffff\u0001\u0079\u0001\u007a\u0001\u0065\u0001\uffff\u0002\u007a\u0001\u006e\u0001\u0065\u0001\u0074\u0002\uffff\u0001\u0069\u0001\u006e\u0002\u0042\u0001\u0065\u0001\u006f\u0001\u0072\u0001\u007a\u0001\u006f\u0002\u0069\u0001\u007a\u0001\u0072\u0001\u0065\u0001\u0042\u0001\u0074\u0001\u0067\u0002\u006e\u0001\u006f\u0001\u0042\u0002\u0069\u0001\u006f\u0001\uffff\u0002\u007a\u0004\uffff\u0001\u007a\u0001\uffff\u0001\u007a\u0002\uffff\u0003\u007a\u0001\u0073\u0001\u007a\u0002\u006f\u0001\u0078\u0001\u006c\u0001\u0061\u0001\uffff\u0001\u0078\u0001\u0065\u0001\u0063\u0001\uffff\u0001\u0065\u0001\u0073\u0001\u0075\u0001\u0065\u0001\u0045\u0001\u007a\u0001\u0074\u0001\u0078\u0001\u0061\u0001\u0065\u0001\u006d\u0001\u006e\u0006\uffff\u0001\u0074\u0001\uffff\u0002\u0078\u0002\u007a\u0001\u0074\u0001\u007a\u0001\u0077\u0001\u0055\u0001\u0042\u0001\u0073\u0001\u0074\u0001\u0072\u0001\u0064\u0001\uffff\u0001\u0072\u0001\u007a\u0001\u0072\u0001\u0077\u0001\u0065\u0001\u0061\u0003\u007a\u0002\uffff\u0001\u0069\u0001\uffff\u0001\u007a\u0001\u0070\u0001\u006f\u0001\u0042\u0001\u0074\u0001\u007a\u0001\u0069\u0001\u006f\u0001\uffff\u0003\u007a\u0001\u0072\u0003\uffff\u0001\u006f\u0001\uffff\u0001\u0044\u0001\u0078\u0001\u0061\u0001\u006f\u0001\uffff\u0001\u0074\u0001\u006c\u0003\uffff\u0001\u0079\u0001\u006e\u0001\u006f\u0001\u007a\u0001\u0072\u0001\u006e\u0004\u007a\u0001\u0077\u0001\uffff\u0002\u007a\u0004\uffff\u0001\u006e\u0002\uffff\u0001\u007a\u0001\uffff";
     	const string DFA24_acceptS =
-    	    "";
+    	    "\u000a\uffff\u0001\u000a\u0001\uffff\u0001\u000d\u0001\u000e\u0001\u000f\u0012\uffff\u0001\u0039\u0001\u003a\u0001\u003b\u0001\u003c\u0001\u003d\u0001\u003e\u0001\u003f\u0001\u0040\u0002\uffff\u0001\u0042\u0002\uffff\u0001\u0048\u0001\u0049\u0001\uffff\u0001\u004b\u0002\u0047\u0002\uffff\u0001\u000c\u0001\u0003\u0004\uffff\u0001\u0008\u0001\uffff\u0001\u0045\u0001\uffff\u0001\u0009\u0001\u0046\u0001\u000b\u0001\uffff\u0001\u0011\u0021\uffff\u0001\u004a\u0001\u0043\u0001\u004c\u0001\u0001\u0006\uffff\u0001\u0044\u0022\uffff\u0001\u0034\u0008\uffff\u0001\u0007\u0002\uffff\u0001\u0012\u0013\uffff\u0001\u0036\u000d\uffff\u0001\u0035\u0003\uffff\u0001\u0002\u0005\uffff\u0001\u0014\u0001\u0015\u0018\uffff\u0001\u0027\u0002\uffff\u0001\u002c\u0001\u002e\u0001\u002d\u0001\u002f\u0001\uffff\u0001\u0041\u0001\uffff\u0001\u0004\u0001\u0005\u000a\uffff\u0001\u0019\u0003\uffff\u0001\u001d\u000c\uffff\u0001\u002a\u0001\u002b\u0001\u0037\u0001\u0006\u0001\u0013\u0001\u0010\u0001\uffff\u0001\u0016\u000d\uffff\u0001\u0032\u0009\uffff\u0001\u0031\u0001\u0033\u0001\uffff\u0001\u001a\u0008\uffff\u0001\u0023\u0004\uffff\u0001\u0028\u0001\u0017\u0001\u0018\u0001\uffff\u0001\u001b\u0004\uffff\u0001\u0021\u0002\uffff\u0001\u0024\u0001\u0025\u0001\u0026\u000b\uffff\u0001\u001e\u0002\uffff\u0001\u0029\u0001\u0022\u0001\u0038\u0001\u0030\u0001\uffff\u0001\u001f\u0001\u0020\u0001\uffff\u0001\u001c";
     	const string DFA24_specialS =
     	    "\u0162\uffff}>";
     	static readonly string[] DFA24_transitionS = {
-    			"\u0001\u001c\u001e\uffff\u0001\u001d\u0001\u001e\u0001\uffff\u0001\u001f\u0002\uffff\u0001\u0002\u0006\uffff\u0001\u000a\u0001\uffff\u0001\u000f\u0003\uffff\u0001\u0014\u0008\uffff\u0001\u0003\u0001\u0004\u0001\u001b\u0038\uffff\u0001\u0009\u0019\uffff\u0001\u001e\u0004\uffff\u0001\u0010\u0003\uffff\u0001\u0017\u000b\uffff\u0002\u0020\u0001\uffff\u0001\u0005\u000a\uffff\u0001\u0013\u001f\uffff\u0001\u0031",
+    			"\u0001\u0033\u0001\u0032\u0002\uffff\u0001\u002d\u0012\uffff\u0001\u0033\u0001\u000c\u0001\u002e\u0004\uffff\u0001\u002f\u0001\u0021\u0001\u0023\u0001\u000a\u0001\u0008\u0001\u0022\u0001\u0009\u0001\u0010\u0001\u000b\u0001\u002c\u0009\u0030\u0001\uffff\u0001\u0024\u0001\u000d\u0001\u0003\u0001\u000e\u0002\uffff\u0001\u0020\u0001\u0013\u0001\u0014\u0001\u001b\u0001\u002b\u0001\u0012\u0001\u001c\u0001\u002b\u0001\u001e\u0002\u002b\u0001\u0015\u0001\u001d\u0001\u0016\u0001\u002b\u0001\u0017\u0001\u002b\u0001\u0018\u0001\u0019\u0001\u001a\u0001\u001f\u0005\u002b\u0001\u0027\u0001\u0031\u0001\u0028\u0001\uffff\u0001\u002b\u0001\uffff\u0003\u002b\u0001\u0007\u0001\u0002\u0001\u002a\u0002\u002b\u0001\u0001\u0004\u002b\u0001\u0011\u0001\u002b\u0001\u0004\u0001\u002b\u0001\u0006\u0001\u000f\u0001\u0029\u0002\u002b\u0001\u0005\u0003\u002b\u0001\u0025\u0001\uffff\u0001\u0026",
     			"\u0001\u0034",
     			"\u0001\u0035",
     			"\u0001\u0036",
@@ -3217,28 +3217,28 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0039",
     			"\u0001\u003a",
     			"\u0001\u003b",
+    			"\u0001\u003e\u0001\uffff\u0001\u003d\u0009\u003f",
+    			"\u0001\u003e\u0001\uffff\u0001\u003d\u0009\u003f",
     			"",
-    			"",
-    			"",
-    			"",
+    			"\u0001\u0041\u0004\uffff\u0001\u0041",
     			"",
     			"",
     			"",
     			"\u0001\u0043",
-    			"\u000a\u003f",
-    			"",
-    			"",
+    			"\u000a\u003e",
+    			"\u0001\u0045\u000f\uffff\u0001\u0046",
+    			"\u0001\u0048\u0005\uffff\u0001\u0047",
     			"\u0001\u0049",
-    			"",
-    			"",
+    			"\u0001\u004c\u0006\uffff\u0001\u004a\u0006\uffff\u0001\u004b",
+    			"\u0001\u004d\u0007\uffff\u0001\u004e",
     			"\u0001\u004f",
-    			"",
+    			"\u0001\u0050\u0007\uffff\u0001\u0051\u0008\uffff\u0001\u0052",
     			"\u0001\u0053",
-    			"",
-    			"",
-    			"",
+    			"\u0001\u0056\u000c\uffff\u0001\u0054\u0003\uffff\u0001\u0055\u0004\uffff\u0001\u0057",
+    			"\u0001\u0058\u0003\uffff\u0001\u0059\u000c\uffff\u0001\u005a",
+    			"\u0001\u005b\u0007\uffff\u0001\u005c",
     			"\u0001\u005d",
-    			"",
+    			"\u0001\u0060\u0003\uffff\u0001\u005e\u0009\uffff\u0001\u005f",
     			"\u0001\u0061",
     			"\u0001\u0062",
     			"\u0001\u0063",
@@ -3253,26 +3253,26 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0064",
     			"\u0001\u0065",
     			"",
-    			"",
+    			"\u0001\u003e\u0001\uffff\u000a\u0030\u000b\uffff\u0001\u003e\u001f\uffff\u0001\u003e\u0012\uffff\u0001\u0066",
     			"\u0001\u0068",
     			"",
     			"",
+    			"\u0001\u003e\u0001\uffff\u000a\u0030\u000b\uffff\u0001\u003e\u001f\uffff\u0001\u003e",
     			"",
     			"",
     			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u006a",
     			"",
     			"",
     			"\u0001\u006b",
     			"\u0001\u006c",
     			"\u0001\u006d",
+    			"\u0001\u006e\u0005\uffff\u0001\u006f",
     			"",
+    			"\u0001\u003e\u0001\uffff\u000a\u003f\u000b\uffff\u0001\u003e\u001f\uffff\u0001\u003e\u0012\uffff\u0001\u0066",
     			"",
-    			"",
-    			"",
-    			"",
+    			"\u0001\u003e\u0001\uffff\u000a\u003f\u000b\uffff\u0001\u003e\u001f\uffff\u0001\u003e",
     			"",
     			"",
     			"",
@@ -3299,14 +3299,14 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0085",
     			"\u0001\u0086",
     			"\u0001\u0087",
-    			"",
+    			"\u0001\u0088\u0003\uffff\u0001\u0089",
     			"\u0001\u008a",
     			"\u0001\u008b",
-    			"",
-    			"",
+    			"\u0001\u008d\u0007\uffff\u0001\u008c",
+    			"\u0001\u008f\u000c\uffff\u0001\u0090\u0005\uffff\u0001\u008e",
     			"\u0001\u0091",
     			"\u0001\u0092",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0094",
     			"\u0001\u0095",
     			"\u0001\u0096",
@@ -3319,17 +3319,17 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0099",
     			"\u0001\u009a",
     			"\u0001\u009b",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u009d",
     			"",
     			"\u0001\u009e",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00a0",
     			"\u0001\u00a1",
     			"\u0001\u00a2",
     			"\u0001\u00a3",
     			"\u0001\u00a4",
-    			"",
+    			"\u0001\u00a5\u000d\uffff\u0001\u00a6",
     			"\u0001\u00a7",
     			"\u0001\u00a8",
     			"\u0001\u00a9",
@@ -3342,7 +3342,7 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00b0",
     			"\u0001\u00b1",
     			"\u0001\u00b2",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00b4",
     			"\u0001\u00b5",
     			"\u0001\u00b6",
@@ -3357,11 +3357,11 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00bf",
     			"\u0001\u00c0",
     			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00c2",
     			"\u0001\u00c3",
     			"\u0001\u00c4",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00c6",
     			"\u0001\u00c7",
     			"\u0001\u00c8",
@@ -3369,8 +3369,8 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00c9",
     			"\u0001\u00ca",
     			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00cd",
     			"\u0001\u00ce",
     			"\u0001\u00cf",
@@ -3379,7 +3379,7 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00d2",
     			"\u0001\u00d3",
     			"\u0001\u00d4",
-    			"",
+    			"\u0001\u00d5\u0013\uffff\u0001\u00d6",
     			"\u0001\u00d7",
     			"\u0001\u00d8",
     			"\u0001\u00d9",
@@ -3395,20 +3395,20 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00e2",
     			"\u0001\u00e3",
     			"\u0001\u00e4",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00e6",
     			"\u0001\u00e7",
-    			"",
-    			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"",
     			"\u0001\u00ec",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00ee",
     			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00f1",
     			"\u0001\u00f2",
     			"\u0001\u00f3",
@@ -3421,11 +3421,11 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u00f8",
     			"\u0001\u00f9",
     			"\u0001\u00fa",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u00fc",
     			"\u0001\u00fd",
     			"\u0001\u00fe",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0100",
     			"\u0001\u0101",
     			"\u0001\u0102",
@@ -3439,22 +3439,22 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u010a",
     			"\u0001\u010b",
     			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"",
     			"",
     			"",
     			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"",
     			"",
-    			"",
-    			"",
-    			"",
-    			"",
-    			"",
-    			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0112",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0114",
     			"\u0001\u0115",
     			"\u0001\u0116",
@@ -3470,7 +3470,7 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u011e",
     			"\u0001\u011f",
     			"\u0001\u0120",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0122",
     			"\u0001\u0123",
     			"\u0001\u0124",
@@ -3487,10 +3487,10 @@ public class FoxScriptLexer : Lexer
     			"",
     			"\u0001\u0129",
     			"\u0001\u012a",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u012d",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u012f",
     			"\u0001\u0130",
     			"\u0001\u0131",
@@ -3500,30 +3500,30 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0135",
     			"",
     			"\u0001\u0136",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0138",
     			"\u0001\u0139",
     			"\u0001\u013a",
     			"\u0001\u013b",
-    			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"",
     			"",
     			"\u0001\u013f",
     			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0141",
     			"\u0001\u0142",
     			"\u0001\u0143",
     			"\u0001\u0144",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0146",
     			"\u0001\u0147",
     			"",
-    			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u014b",
     			"",
     			"",
@@ -3543,17 +3543,17 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0153",
     			"\u0001\u0154",
     			"\u0001\u0155",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u0157",
     			"\u0001\u0158",
-    			"",
-    			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"\u0001\u015d",
     			"",
-    			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			"",
     			"",
     			"",
@@ -3561,7 +3561,7 @@ public class FoxScriptLexer : Lexer
     			"\u0001\u0160",
     			"",
     			"",
-    			"",
+    			"\u000a\u002b\u0007\uffff\u001a\u002b\u0004\uffff\u0001\u002b\u0001\uffff\u001a\u002b",
     			""
     	};
 
@@ -3571,7 +3571,7 @@ public class FoxScriptLexer : Lexer
     	static readonly char[] DFA24_max = DFA.UnpackEncodedStringToUnsignedChars(DFA24_maxS);
     	static readonly short[] DFA24_accept = DFA.UnpackEncodedString(DFA24_acceptS);
     	static readonly short[] DFA24_special = DFA.UnpackEncodedString(DFA24_specialS);
-    	static readonly short[][] DFA24_transition = DFA.UnpackEncodedStringArray(DFA24_transitionS);
+    	static readonly short[][] DFA24_transition = System.Array.ConvertAll(DFA24_transitionS, DFA.UnpackEncodedString);
 
     	protected class DFA24 : DFA
     	{

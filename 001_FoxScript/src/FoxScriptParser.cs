@@ -318,7 +318,7 @@ public class FoxScriptParser : Parser
     	                {
     	                	PushFollow(FOLLOW_functionDefinition_in_program1045);
     	                	functionDefinition1 = functionDefinition();
-    	                	state.followingStackPointer--;
+    	                	state._fsp--;
     	                	stream_functionDefinition.Add(functionDefinition1.Tree);
 
     	                }
@@ -328,7 +328,7 @@ public class FoxScriptParser : Parser
     	                {
     	                	PushFollow(FOLLOW_structDefinition_in_program1049);
     	                	structDefinition2 = structDefinition();
-    	                	state.followingStackPointer--;
+    	                	state._fsp--;
     	                	stream_structDefinition.Add(structDefinition2.Tree);
 
     	                }
@@ -338,7 +338,7 @@ public class FoxScriptParser : Parser
     	                {
     	                	PushFollow(FOLLOW_statement_in_program1053);
     	                	statement4 = statement();
-    	                	state.followingStackPointer--;
+    	                	state._fsp--;
     	                	stream_statement.Add(statement4.Tree);
 
     	                }
@@ -355,18 +355,18 @@ public class FoxScriptParser : Parser
     		retval.Tree = root_0;
     		RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    		root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    		root_0 = (FoxScriptAST)adaptor.Nil();
     		// 101:2: -> ^( BLOCK ( statement )+ )
     		{
     		    // FoxScript.g:101:5: ^( BLOCK ( statement )+ )
     		    {
-    		    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    		    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     		    root_1 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(BLOCK, "BLOCK"), root_1);
 
-    		    if ( !(stream_statement.HasNext()) ) {
+    		    if ( !(stream_statement.HasNext) ) {
     		        throw new RewriteEarlyExitException();
     		    }
-    		    while ( stream_statement.HasNext() ) {
+    		    while ( stream_statement.HasNext ) {
     		        adaptor.AddChild(root_1, stream_statement.NextTree());
 
     		    }
@@ -455,7 +455,7 @@ public class FoxScriptParser : Parser
             	        {
             	        	PushFollow(FOLLOW_vardef_in_functionDefinition1140);
             	        	vardef9 = vardef();
-            	        	state.followingStackPointer--;
+            	        	state._fsp--;
             	        	stream_vardef.Add(vardef9.Tree);
             	        	// FoxScript.g:114:11: ( ',' vardef )*
             	        	while (true) 
@@ -476,7 +476,7 @@ public class FoxScriptParser : Parser
 
             	        	    PushFollow(FOLLOW_vardef_in_functionDefinition1145);
             	        	    vardef11 = vardef();
-            	        	    state.followingStackPointer--;
+            	        	    state._fsp--;
             	        	    stream_vardef.Add(vardef11.Tree);
             	        	}
 
@@ -492,7 +492,7 @@ public class FoxScriptParser : Parser
 
             	PushFollow(FOLLOW_slist_in_functionDefinition1159);
             	slist13 = slist();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	stream_slist.Add(slist13.Tree);
 
             	function.BlockAST = (FoxScriptAST)((slist13 != null) ? ((FoxScriptAST)slist13.Tree) : null);
@@ -504,7 +504,7 @@ public class FoxScriptParser : Parser
             	retval.Tree = root_0;
             	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
             	// 140:2: -> 
             	{
             	    root_0 = null;
@@ -603,14 +603,14 @@ public class FoxScriptParser : Parser
     	        {
     	        	PushFollow(FOLLOW_qid_in_statement1200);
     	        	qid15 = qid();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_qid.Add(qid15.Tree);
     	        	ASSIGN16=(IToken)Match(input,ASSIGN,FOLLOW_ASSIGN_in_statement1202); 
     	        	stream_ASSIGN.Add(ASSIGN16);
 
     	        	PushFollow(FOLLOW_expr_in_statement1204);
     	        	expr17 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr17.Tree);
     	        	char_literal18=(IToken)Match(input,88,FOLLOW_88_in_statement1206); 
     	        	stream_88.Add(char_literal18);
@@ -623,10 +623,10 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 198:59: -> ^( ASSIGN qid expr )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_ASSIGN.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_qid.NextTree());
@@ -646,7 +646,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_statement1258);
     	        	expr21 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr21.Tree);
     	        	char_literal22=(IToken)Match(input,88,FOLLOW_88_in_statement1260); 
     	        	stream_88.Add(char_literal22);
@@ -659,10 +659,10 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 200:59: -> ^( RETURN expr )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_RETURN.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_expr.NextTree());
@@ -681,7 +681,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_statement1313);
     	        	expr25 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr25.Tree);
     	        	char_literal26=(IToken)Match(input,88,FOLLOW_88_in_statement1315); 
     	        	stream_88.Add(char_literal26);
@@ -694,10 +694,10 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 202:58: -> ^( PRINT expr )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_PRINT.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_expr.NextTree());
@@ -719,14 +719,14 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_statement1372);
     	        	expr30 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr30.Tree);
     	        	char_literal31=(IToken)Match(input,87,FOLLOW_87_in_statement1374); 
     	        	stream_87.Add(char_literal31);
 
     	        	PushFollow(FOLLOW_slist_in_statement1378);
     	        	c = slist();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_slist.Add(c.Tree);
     	        	// FoxScript.g:204:37: ( ( NL )? ELSE el= slist )?
     	        	int alt5 = 2;
@@ -776,7 +776,7 @@ public class FoxScriptParser : Parser
 
     	        	        	PushFollow(FOLLOW_slist_in_statement1389);
     	        	        	el = slist();
-    	        	        	state.followingStackPointer--;
+    	        	        	state._fsp--;
     	        	        	stream_slist.Add(el.Tree);
 
     	        	        }
@@ -791,16 +791,16 @@ public class FoxScriptParser : Parser
     	        	RewriteRuleSubtreeStream stream_el=new RewriteRuleSubtreeStream(adaptor, "rule el", el!=null ? (FoxScriptAST)el.Tree : null);
     	        	RewriteRuleSubtreeStream stream_c=new RewriteRuleSubtreeStream(adaptor, "rule c", c!=null ? (FoxScriptAST)c.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 207:4: -> ^( IF expr $c ( $el)? )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_IF.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_expr.NextTree());
     	        	    adaptor.AddChild(root_1, stream_c.NextTree());
     	        	    // FoxScript.g:207:20: ( $el)?
-    	        	    if ( stream_el.HasNext() )
+    	        	    if ( stream_el.HasNext )
     	        	    {
     	        	        adaptor.AddChild(root_1, stream_el.NextTree());
 
@@ -824,14 +824,14 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_statement1430);
     	        	expr37 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr37.Tree);
     	        	char_literal38=(IToken)Match(input,87,FOLLOW_87_in_statement1432); 
     	        	stream_87.Add(char_literal38);
 
     	        	PushFollow(FOLLOW_slist_in_statement1434);
     	        	slist39 = slist();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_slist.Add(slist39.Tree);
 
 
@@ -839,10 +839,10 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 211:2: -> ^( WHILE expr slist )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_WHILE.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_expr.NextTree());
@@ -859,7 +859,7 @@ public class FoxScriptParser : Parser
     	        {
     	        	PushFollow(FOLLOW_call_in_statement1485);
     	        	call40 = call();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_call.Add(call40.Tree);
     	        	char_literal41=(IToken)Match(input,88,FOLLOW_88_in_statement1486); 
     	        	stream_88.Add(char_literal41);
@@ -872,7 +872,7 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 213:59: -> call
     	        	{
     	        	    adaptor.AddChild(root_0, stream_call.NextTree());
@@ -893,7 +893,7 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 215:59: ->
     	        	{
     	        	    root_0 = null;
@@ -1040,7 +1040,7 @@ public class FoxScriptParser : Parser
             	        {
             	        	PushFollow(FOLLOW_vardef_in_structDefinition1627);
             	        	vardef49 = vardef();
-            	        	state.followingStackPointer--;
+            	        	state._fsp--;
             	        	stream_vardef.Add(vardef49.Tree);
 
             	        }
@@ -1050,7 +1050,7 @@ public class FoxScriptParser : Parser
             	        {
             	        	PushFollow(FOLLOW_functionDefinition_in_structDefinition1629);
             	        	functionDefinition51 = functionDefinition();
-            	        	state.followingStackPointer--;
+            	        	state._fsp--;
             	        	stream_functionDefinition.Add(functionDefinition51.Tree);
 
             	        }
@@ -1128,7 +1128,7 @@ public class FoxScriptParser : Parser
             	            {
             	            	PushFollow(FOLLOW_vardef_in_structDefinition1639);
             	            	vardef53 = vardef();
-            	            	state.followingStackPointer--;
+            	            	state._fsp--;
             	            	stream_vardef.Add(vardef53.Tree);
 
             	            }
@@ -1138,7 +1138,7 @@ public class FoxScriptParser : Parser
             	            {
             	            	PushFollow(FOLLOW_functionDefinition_in_structDefinition1641);
             	            	functionDefinition54 = functionDefinition();
-            	            	state.followingStackPointer--;
+            	            	state._fsp--;
             	            	stream_functionDefinition.Add(functionDefinition54.Tree);
 
             	            }
@@ -1187,7 +1187,7 @@ public class FoxScriptParser : Parser
             	retval.Tree = root_0;
             	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
             	// 248:2: ->
             	{
             	    root_0 = null;
@@ -1274,7 +1274,7 @@ public class FoxScriptParser : Parser
             	    // FoxScript.g:251:2: statement
             	    PushFollow(FOLLOW_statement_in_slist1693);
             	    statement60 = statement();
-            	    state.followingStackPointer--;
+            	    state._fsp--;
             	    stream_statement.Add(statement60.Tree);
             	}
 
@@ -1286,14 +1286,14 @@ public class FoxScriptParser : Parser
             	retval.Tree = root_0;
             	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
             	// 253:2: -> ^( BLOCK ( statement )* )
             	{
-            	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+            	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
             	    root_1 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(BLOCK, "BLOCK"), root_1);
 
             	    // FoxScript.g:253:13: ( statement )*
-            	    while ( stream_statement.HasNext() )
+            	    while ( stream_statement.HasNext )
             	    {
             	        adaptor.AddChild(root_1, stream_statement.NextTree());
 
@@ -1409,7 +1409,7 @@ public class FoxScriptParser : Parser
             	        {
             	        	PushFollow(FOLLOW_expr_in_call1767);
             	        	expr64 = expr();
-            	        	state.followingStackPointer--;
+            	        	state._fsp--;
             	        	stream_expr.Add(expr64.Tree);
             	        	// FoxScript.g:265:15: ( ',' expr )*
             	        	while (true) 
@@ -1430,7 +1430,7 @@ public class FoxScriptParser : Parser
 
             	        	    PushFollow(FOLLOW_expr_in_call1772);
             	        	    expr67 = expr();
-            	        	    state.followingStackPointer--;
+            	        	    state._fsp--;
             	        	    stream_expr.Add(expr67.Tree);
             	        	}
 
@@ -1449,19 +1449,19 @@ public class FoxScriptParser : Parser
             	RewriteRuleTokenStream stream_func = new RewriteRuleTokenStream(adaptor, "token func", func);
             	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
             	// 268:4: -> ^( CALL $name ^( ARGS ( expr )* ) ( ^( FUNC $func) )? )
             	{
-            	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+            	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
             	    root_1 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(CALL, "CALL"), root_1);
 
             	    adaptor.AddChild(root_1, stream_name.NextNode());
             	    // ^( ARGS ( expr )* )
             	    {
-            	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+            	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
             	    root_2 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(ARGS, "ARGS"), root_2);
 
-            	    while ( stream_expr.HasNext() )
+            	    while ( stream_expr.HasNext )
             	    {
             	        adaptor.AddChild(root_2, stream_expr.NextTree());
 
@@ -1471,9 +1471,9 @@ public class FoxScriptParser : Parser
             	    adaptor.AddChild(root_1, root_2);
             	    }
             	    // ( ^( FUNC $func) )?
-            	    if ( stream_func.HasNext() )
+            	    if ( stream_func.HasNext )
             	    {
-            	        FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+            	        FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
             	        root_2 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(FUNC, "FUNC"), root_2);
 
             	        adaptor.AddChild(root_2, stream_func.NextNode());
@@ -1524,11 +1524,11 @@ public class FoxScriptParser : Parser
     	{
             // FoxScript.g:278:4: addexpr ( ( EQ | NEQ | LT | GT ) addexpr )?
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	PushFollow(FOLLOW_addexpr_in_expr1832);
             	addexpr68 = addexpr();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	adaptor.AddChild(root_0, addexpr68.Tree);
             	// FoxScript.g:279:2: ( ( EQ | NEQ | LT | GT ) addexpr )?
             	int alt19 = 2;
@@ -1560,7 +1560,7 @@ public class FoxScriptParser : Parser
 
             	        	PushFollow(FOLLOW_addexpr_in_expr1846);
             	        	addexpr70 = addexpr();
-            	        	state.followingStackPointer--;
+            	        	state._fsp--;
             	        	adaptor.AddChild(root_0, addexpr70.Tree);
 
             	        }
@@ -1605,11 +1605,11 @@ public class FoxScriptParser : Parser
     	{
             // FoxScript.g:283:4: mulexpr ( ( ADD | SUB ) mulexpr )*
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	PushFollow(FOLLOW_mulexpr_in_addexpr1875);
             	mulexpr71 = mulexpr();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	adaptor.AddChild(root_0, mulexpr71.Tree);
             	// FoxScript.g:284:2: ( ( ADD | SUB ) mulexpr )*
             	while (true) 
@@ -1642,7 +1642,7 @@ public class FoxScriptParser : Parser
 
             	    PushFollow(FOLLOW_mulexpr_in_addexpr1885);
             	    mulexpr73 = mulexpr();
-            	    state.followingStackPointer--;
+            	    state._fsp--;
             	    adaptor.AddChild(root_0, mulexpr73.Tree);
             	}
 
@@ -1683,11 +1683,11 @@ public class FoxScriptParser : Parser
     	{
             // FoxScript.g:288:4: atom ( ( MUL | DIV ) atom )*
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	PushFollow(FOLLOW_atom_in_mulexpr1920);
             	atom74 = atom();
-            	state.followingStackPointer--;
+            	state._fsp--;
             	adaptor.AddChild(root_0, atom74.Tree);
             	// FoxScript.g:289:2: ( ( MUL | DIV ) atom )*
             	while (true) 
@@ -1720,7 +1720,7 @@ public class FoxScriptParser : Parser
 
             	    PushFollow(FOLLOW_atom_in_mulexpr1930);
             	    atom76 = atom();
-            	    state.followingStackPointer--;
+            	    state._fsp--;
             	    adaptor.AddChild(root_0, atom76.Tree);
             	}
 
@@ -1790,7 +1790,7 @@ public class FoxScriptParser : Parser
     	    case 1 :
     	        // FoxScript.g:294:2: INTEGER
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	INTEGER77=(IToken)Match(input,INTEGER,FOLLOW_INTEGER_in_atom1974);
     	        	INTEGER77_tree = (FoxScriptAST)adaptor.Create(INTEGER77);
@@ -1801,7 +1801,7 @@ public class FoxScriptParser : Parser
     	    case 2 :
     	        // FoxScript.g:296:4: CHAR
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	CHAR78=(IToken)Match(input,CHAR,FOLLOW_CHAR_in_atom1992);
     	        	CHAR78_tree = (FoxScriptAST)adaptor.Create(CHAR78);
@@ -1812,7 +1812,7 @@ public class FoxScriptParser : Parser
     	    case 3 :
     	        // FoxScript.g:298:4: FLOAT
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	FLOAT79=(IToken)Match(input,FLOAT,FOLLOW_FLOAT_in_atom2010);
     	        	FLOAT79_tree = (FoxScriptAST)adaptor.Create(FLOAT79);
@@ -1823,7 +1823,7 @@ public class FoxScriptParser : Parser
     	    case 4 :
     	        // FoxScript.g:300:4: BOOLEAN
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	BOOLEAN80=(IToken)Match(input,BOOLEAN,FOLLOW_BOOLEAN_in_atom2022);
     	        	BOOLEAN80_tree = (FoxScriptAST)adaptor.Create(BOOLEAN80);
@@ -1834,7 +1834,7 @@ public class FoxScriptParser : Parser
     	    case 5 :
     	        // FoxScript.g:302:4: STRING
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	STRING81=(IToken)Match(input,STRING,FOLLOW_STRING_in_atom2040);
     	        	STRING81_tree = (FoxScriptAST)adaptor.Create(STRING81);
@@ -1845,7 +1845,7 @@ public class FoxScriptParser : Parser
     	    case 6 :
     	        // FoxScript.g:304:4: HEXNUM
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	HEXNUM82=(IToken)Match(input,HEXNUM,FOLLOW_HEXNUM_in_atom2052);
     	        	HEXNUM82_tree = (FoxScriptAST)adaptor.Create(HEXNUM82);
@@ -1856,7 +1856,7 @@ public class FoxScriptParser : Parser
     	    case 7 :
     	        // FoxScript.g:306:4: ESC_SEQ
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	ESC_SEQ83=(IToken)Match(input,ESC_SEQ,FOLLOW_ESC_SEQ_in_atom2072);
     	        	ESC_SEQ83_tree = (FoxScriptAST)adaptor.Create(ESC_SEQ83);
@@ -1867,7 +1867,7 @@ public class FoxScriptParser : Parser
     	    case 8 :
     	        // FoxScript.g:310:3: NULL
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	NULL84=(IToken)Match(input,NULL,FOLLOW_NULL_in_atom2084);
     	        	NULL84_tree = (FoxScriptAST)adaptor.Create(NULL84);
@@ -1878,11 +1878,11 @@ public class FoxScriptParser : Parser
     	    case 9 :
     	        // FoxScript.g:312:3: qid
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	PushFollow(FOLLOW_qid_in_atom2102);
     	        	qid85 = qid();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	adaptor.AddChild(root_0, qid85.Tree);
 
     	        }
@@ -1890,11 +1890,11 @@ public class FoxScriptParser : Parser
     	    case 10 :
     	        // FoxScript.g:314:3: call
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	PushFollow(FOLLOW_call_in_atom2121);
     	        	call86 = call();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	adaptor.AddChild(root_0, call86.Tree);
 
     	        }
@@ -1902,11 +1902,11 @@ public class FoxScriptParser : Parser
     	    case 11 :
     	        // FoxScript.g:316:3: instance
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	PushFollow(FOLLOW_instance_in_atom2139);
     	        	instance88 = instance();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	adaptor.AddChild(root_0, instance88.Tree);
 
     	        }
@@ -1919,7 +1919,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_atom2159);
     	        	expr90 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr90.Tree);
     	        	char_literal89=(IToken)Match(input,87,FOLLOW_87_in_atom2161); 
     	        	stream_87.Add(char_literal89);
@@ -1929,7 +1929,7 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 319:6: -> expr
     	        	{
     	        	    adaptor.AddChild(root_0, stream_expr.NextTree());
@@ -2088,10 +2088,10 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 323:54: -> ^( NEW ID )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    adaptor.AddChild(root_1, stream_ID.NextNode());
@@ -2116,15 +2116,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 325:64: -> ^( NEW ^( ARRAY ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    // ^( ARRAY )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot(stream_ARRAY.NextNode(), root_2);
 
     	        	    adaptor.AddChild(root_1, root_2);
@@ -2150,15 +2150,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 327:70: -> ^( NEW ^( DICTIONARY ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    // ^( DICTIONARY )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot(stream_DICTIONARY.NextNode(), root_2);
 
     	        	    adaptor.AddChild(root_1, root_2);
@@ -2178,7 +2178,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_control_in_instance2304);
     	        	control98 = control();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_control.Add(control98.Tree);
 
 
@@ -2186,15 +2186,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 331:2: -> ^( NEW ^( CONTROL control ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    // ^( CONTROL control )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(CONTROL, "CONTROL"), root_2);
 
     	        	    adaptor.AddChild(root_2, stream_control.NextTree());
@@ -2216,7 +2216,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_gui_in_instance2333);
     	        	gui100 = gui();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_gui.Add(gui100.Tree);
 
 
@@ -2224,15 +2224,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 335:4: -> ^( NEW ^( GUI gui ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    // ^( GUI gui )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(GUI, "GUI"), root_2);
 
     	        	    adaptor.AddChild(root_2, stream_gui.NextTree());
@@ -2254,7 +2254,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_sys_in_instance2363);
     	        	sys102 = sys();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_sys.Add(sys102.Tree);
 
 
@@ -2262,15 +2262,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 339:4: -> ^( NEW ^( MEAS sys ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot(stream_NEW.NextNode(), root_1);
 
     	        	    // ^( MEAS sys )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(MEAS, "MEAS"), root_2);
 
     	        	    adaptor.AddChild(root_2, stream_sys.NextTree());
@@ -2317,7 +2317,7 @@ public class FoxScriptParser : Parser
         try 
     	{
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	set104 = (IToken)input.LT(1);
             	if ( (input.LA(1) >= FORM && input.LA(1) <= TREEVIEW) ) 
@@ -2364,7 +2364,7 @@ public class FoxScriptParser : Parser
         try 
     	{
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	set105 = (IToken)input.LT(1);
             	if ( (input.LA(1) >= DATETIME && input.LA(1) <= METER) ) 
@@ -2411,7 +2411,7 @@ public class FoxScriptParser : Parser
         try 
     	{
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	set106 = (IToken)input.LT(1);
             	if ( (input.LA(1) >= MEAS && input.LA(1) <= COMPLEX) || (input.LA(1) >= MODE && input.LA(1) <= SCREEN) || (input.LA(1) >= IO && input.LA(1) <= SYS) ) 
@@ -2506,7 +2506,7 @@ public class FoxScriptParser : Parser
     	    case 1 :
     	        // FoxScript.g:382:2: ID ( DOT ID )*
     	        {
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
 
     	        	ID107=(IToken)Match(input,ID,FOLLOW_ID_in_qid2663);
     	        	ID107_tree = (FoxScriptAST)adaptor.Create(ID107);
@@ -2547,7 +2547,7 @@ public class FoxScriptParser : Parser
 
     	        	PushFollow(FOLLOW_expr_in_qid2683);
     	        	expr112 = expr();
-    	        	state.followingStackPointer--;
+    	        	state._fsp--;
     	        	stream_expr.Add(expr112.Tree);
     	        	char_literal113=(IToken)Match(input,92,FOLLOW_92_in_qid2685); 
     	        	stream_92.Add(char_literal113);
@@ -2557,15 +2557,15 @@ public class FoxScriptParser : Parser
     	        	retval.Tree = root_0;
     	        	RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? (FoxScriptAST)retval.Tree : null);
 
-    	        	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	root_0 = (FoxScriptAST)adaptor.Nil();
     	        	// 385:4: -> ^( ARRAY ^( ID expr ) )
     	        	{
-    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_1 = (FoxScriptAST)adaptor.Nil();
     	        	    root_1 = (FoxScriptAST)adaptor.BecomeRoot((FoxScriptAST)adaptor.Create(ARRAY, "ARRAY"), root_1);
 
     	        	    // ^( ID expr )
     	        	    {
-    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.GetNilNode();
+    	        	    FoxScriptAST root_2 = (FoxScriptAST)adaptor.Nil();
     	        	    root_2 = (FoxScriptAST)adaptor.BecomeRoot(stream_ID.NextNode(), root_2);
 
     	        	    adaptor.AddChild(root_2, stream_expr.NextTree());
@@ -2612,7 +2612,7 @@ public class FoxScriptParser : Parser
     	{
             // FoxScript.g:394:4: ID
             {
-            	root_0 = (FoxScriptAST)adaptor.GetNilNode();
+            	root_0 = (FoxScriptAST)adaptor.Nil();
 
             	ID114=(IToken)Match(input,ID,FOLLOW_ID_in_vardef2718);
             	ID114_tree = (FoxScriptAST)adaptor.Create(ID114);
@@ -2642,160 +2642,160 @@ public class FoxScriptParser : Parser
 
     #region Rule return scopes
 
-    public class program_return : ParserRuleReturnScope
+    public class program_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class functionDefinition_return : ParserRuleReturnScope
+    public class functionDefinition_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class statement_return : ParserRuleReturnScope
+    public class statement_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class structDefinition_return : ParserRuleReturnScope
+    public class structDefinition_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class slist_return : ParserRuleReturnScope
+    public class slist_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class call_return : ParserRuleReturnScope
+    public class call_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class expr_return : ParserRuleReturnScope
+    public class expr_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class addexpr_return : ParserRuleReturnScope
+    public class addexpr_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class mulexpr_return : ParserRuleReturnScope
+    public class mulexpr_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class atom_return : ParserRuleReturnScope
+    public class atom_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class instance_return : ParserRuleReturnScope
+    public class instance_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class control_return : ParserRuleReturnScope
+    public class control_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class gui_return : ParserRuleReturnScope
+    public class gui_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class sys_return : ParserRuleReturnScope
+    public class sys_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class qid_return : ParserRuleReturnScope
+    public class qid_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
         }
     }
 
-    public class vardef_return : ParserRuleReturnScope
+    public class vardef_return : ParserRuleReturnScope<IToken>
     {
         private FoxScriptAST tree;
-        override public object Tree
+        public object Tree
         {
         	get { return tree; }
         	set { tree = (FoxScriptAST) value; }
@@ -2819,17 +2819,17 @@ public class FoxScriptParser : Parser
     const string DFA6_eofS =
         "\x0B\uffff";
     const string DFA6_minS =
-        "";
+        "\x01\x0E\x01\x10\x06\uffff\x01\x44\x01\uffff\x01\x10";
     const string DFA6_maxS =
-        "";
+        "\x01\x45\x01\x5B\x06\uffff\x01\x44\x01\uffff\x01\x55";
     const string DFA6_acceptS =
-        "";
+        "\x02\uffff\x01\x02\x01\x03\x01\x04\x01\x05\x01\x07\x01\x01\x01\uffff\x01\x06\x01\uffff";
     const string DFA6_specialS =
         "\x0B\uffff}>";
 
     static readonly string[] DFA6_transitionS = {
-            "",
-            "",
+            "\x01\x04\x02\uffff\x01\x03\x01\x05\x01\x02\x30\uffff\x01\x01\x01\x06",
+            "\x01\x07\x0D\uffff\x01\x08\x36\uffff\x01\x09\x05\uffff\x01\x07",
             "",
             "",
             "",
@@ -2838,7 +2838,7 @@ public class FoxScriptParser : Parser
             "",
             "\x01\x0A",
             "",
-            ""
+            "\x01\x07\x0D\uffff\x01\x07\x36\uffff\x01\x09"
     };
 
     static readonly short[] DFA6_eot = DFA.UnpackEncodedString(DFA6_eotS);
@@ -2847,7 +2847,7 @@ public class FoxScriptParser : Parser
     static readonly char[] DFA6_max = DFA.UnpackEncodedStringToUnsignedChars(DFA6_maxS);
     static readonly short[] DFA6_accept = DFA.UnpackEncodedString(DFA6_acceptS);
     static readonly short[] DFA6_special = DFA.UnpackEncodedString(DFA6_specialS);
-    static readonly short[][] DFA6_transition = DFA.UnpackEncodedStringArray(DFA6_transitionS);
+    static readonly short[][] DFA6_transition = System.Array.ConvertAll(DFA6_transitionS, DFA.UnpackEncodedString);
 
     protected class DFA6 : DFA
     {
@@ -2878,15 +2878,16 @@ public class FoxScriptParser : Parser
     const string DFA22_eofS =
         "\x10\uffff";
     const string DFA22_minS =
-        "";
+        "\x01\x1F\x08\uffff\x01\x15\x03\uffff\x01\x44\x01\uffff\x01\x15";
     const string DFA22_maxS =
-        "";
+        "\x01\x55\x08\uffff\x01\x5C\x03\uffff\x01\x44\x01\uffff\x01\x5C";
     const string DFA22_acceptS =
-        "";
+        "\x01\uffff\x01\x01\x01\x02\x01\x03\x01\x04\x01\x05\x01\x06\x01\x07\x01\x08\x01\uffff\x01\x0B\x01\x0C\x01\x09\x01\uffff\x01\x0A\x01\uffff";
     const string DFA22_specialS =
         "\x10\uffff}>";
 
     static readonly string[] DFA22_transitionS = {
+            "\x01\x0A\x01\uffff\x01\x08\x22\uffff\x01\x09\x01\uffff\x01\x01\x01\x02\x01\x03\x01\x04\x01\x05\x01\x06\x01\x07\x08\uffff\x01\x0B",
             "",
             "",
             "",
@@ -2895,14 +2896,13 @@ public class FoxScriptParser : Parser
             "",
             "",
             "",
-            "",
-            "",
+            "\x08\x0C\x01\uffff\x01\x0D\x36\uffff\x01\x0E\x03\x0C\x02\uffff\x02\x0C",
             "",
             "",
             "",
             "\x01\x0F",
             "",
-            ""
+            "\x08\x0C\x01\uffff\x01\x0C\x36\uffff\x01\x0E\x03\x0C\x03\uffff\x01\x0C"
     };
 
     static readonly short[] DFA22_eot = DFA.UnpackEncodedString(DFA22_eotS);
@@ -2911,7 +2911,7 @@ public class FoxScriptParser : Parser
     static readonly char[] DFA22_max = DFA.UnpackEncodedStringToUnsignedChars(DFA22_maxS);
     static readonly short[] DFA22_accept = DFA.UnpackEncodedString(DFA22_acceptS);
     static readonly short[] DFA22_special = DFA.UnpackEncodedString(DFA22_specialS);
-    static readonly short[][] DFA22_transition = DFA.UnpackEncodedStringArray(DFA22_transitionS);
+    static readonly short[][] DFA22_transition = System.Array.ConvertAll(DFA22_transitionS, DFA.UnpackEncodedString);
 
     protected class DFA22 : DFA
     {

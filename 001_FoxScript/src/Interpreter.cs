@@ -359,12 +359,13 @@ namespace FoxScript {
             int nargs = 0;
             if (args != null) nargs = args.ChildCount;
 
-            // Only a function with no formal arguments is checked against the call's argument
-            // count. A function that declares arguments reads args positionally, so it needs at
-            // least that many call arguments.
+            // The call must pass exactly as many arguments as the function declares, since args
+            // are read positionally.
             if ((fs.FormalArgs.Count == 0 && nargs > 0) || 
-                (fs.FormalArgs.Count == 0 && (fs.FormalArgs.Count != nargs))){
+                (fs.FormalArgs.Count != 0 && (fs.FormalArgs.Count != nargs))){
                 listener.Error("function " + fs.Name + " argument list mismatch");
+                // The caller's space comes back, or later statements would land in this frame.
+                currentSpace = oldSpace;
                 return null;
             }
 
@@ -793,8 +794,11 @@ namespace FoxScript {
 
         public void print(FoxScriptAST t) {            
             FoxScriptAST child = (FoxScriptAST)t.GetChild(0);
-            // A null result makes ToString throw, so `print nil` is an error.
-            listener.Informational(exec(child).ToString());
+            // A null result makes ToString throw, so `print nil` is an error. The text goes to the
+            // listener and to this run's OutputBuffer.
+            string text = exec(child).ToString();
+            listener.Informational(text);
+            OutputBuffer += text + Environment.NewLine;
         }
 
         public void assign(FoxScriptAST t) {
@@ -827,8 +831,8 @@ namespace FoxScript {
             if (!(structure is StructInstance)) {
                 // The failure paths report the error and return without assigning. Execution
                 // continues.
-                string valueStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
-                string structureStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex);
+                string valueStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
+                string structureStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex);
                 listener.Error(valueStr + " is not a struct in " + structureStr, varNode);
                 return;
             }
@@ -855,8 +859,8 @@ namespace FoxScript {
 
             object memvalue = load(varNode);
             if (memvalue == null || !(memvalue is SerializableArrayList)) {
-                string valueStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
-                string structureStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex);
+                string valueStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
+                string structureStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex);
                 listener.Error(structureStr + " is not an array", varNode);
                 return;
             }
@@ -866,8 +870,8 @@ namespace FoxScript {
             // passed straight to the list's indexer.
             if (index > t.Count()) {
 
-                string valueStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
-                string structureStr = (((CommonTokenStream)parser.Input).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - lhs.TokenStartIndex);
+                string valueStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
+                string structureStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - lhs.TokenStartIndex);
                 listener.Error(((FoxScriptAST)varNode.GetChild(0)).ToString() + " is out of range for array " + varNode.Token.Text, varNode);
                 return;
             }
