@@ -428,8 +428,15 @@ namespace FoxScript {
                 throw new Exception("CALL could not find proper FUNC child node");
 
             try {
-                // Normally do a reflection call to access the method. 
-                System.Reflection.MethodInfo mi = theObject.GetType().GetMethod(functionName);
+                // Normally do a reflection call to access the method. An overloaded name takes
+                // the public instance method that the object's own class declares.
+                System.Reflection.MethodInfo mi;
+                try {
+                    mi = theObject.GetType().GetMethod(functionName);
+                } catch (System.Reflection.AmbiguousMatchException) {
+                    mi = theObject.GetType().GetMethod(functionName, System.Reflection.BindingFlags.Public
+                        | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                }
                 
                 // Alternatively access the method as a property                
                 System.Reflection.PropertyInfo[] pis = theObject.GetType().GetProperties();

@@ -82,6 +82,14 @@ namespace FoxScript.Tests
             Assert.Equal("function f argument list mismatch\n\n2", output);
         }
 
+        [Fact]
+        public void OverloadedCollectionMethods_RunTheCollectionsOwn()
+        {
+            string output = Run("a = new Array;\na[0] = \"x\";\na[1] = \"y\";\nprint a.IndexOf(\"y\");\na.Remove(\"x\");\nprint a.Count();\nprint a[0];\n"
+                + "d = new Dictionary;\nd.Add(\"k\", 1);\nd.Add(\"m\", 2);\nd.Remove(\"k\");\nprint d.Count();\n");
+            Assert.Equal("1\n1\ny\n1", output);
+        }
+
         [Theory]
         [InlineData("Form", "(CONTROL Form)")]
         [InlineData("Grid", "(GUI Grid)")]
