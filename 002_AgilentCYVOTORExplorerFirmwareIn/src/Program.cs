@@ -22,6 +22,12 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
         
 
         /// <summary>
+        /// The model names that SearchForPackages scans for, in this order; the form offers them
+        /// when the model is not known.
+        /// </summary>
+        public static readonly String[] SCAN_FILE_NAMES = { "N9912A", "N9923A", "N9927A", "FieldFoxFW"};
+
+        /// <summary>
         /// Scans storage roots in array order and returns the first match, or null. It always sets
         /// installArgs.m_Model, even when nothing is found.
         /// </summary>
@@ -31,7 +37,6 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
             String[] SCAN_DEVICE_PATHS = { @"\Hard Disk2",
                                            @"\Hard Disk",
                                            @"\Storage Card\" };
-            String[] SCAN_FILE_NAMES = { "N9912A", "N9923A", "N9927A", "FieldFoxFW"};
 
             String foundModel = null;
             FileInfo kbFileInfo = null;

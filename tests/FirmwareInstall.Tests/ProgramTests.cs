@@ -16,6 +16,8 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
     public class ProgramTests : IDisposable
     {
         static readonly Type s_program = typeof(FWInstallForm).Assembly.GetType(typeof(FWInstallForm).Namespace + ".Program");
+        /// <summary>The model names that Program.SearchForPackages scans for.</summary>
+        static readonly string[] s_models = (string[])s_program.GetField("SCAN_FILE_NAMES").GetValue(null);
         static readonly string[] s_roots = { "/Hard Disk2", "/Hard Disk", "/Storage Card", "/Temp/fwtest" };
         const string Proceed = "/Temp/.fwinstall_proceed", Cancelled = "/Temp/.fwinstall_cancelled";
         const string RootInfo = "/UserData/Logs/ROOTPACKAGEINFO.TXT", OldRootInfo = "/UserData/ROOTPACKAGEINFO.TXT";
@@ -115,7 +117,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
         [InlineData(null, 0, Cancelled, true)]
         public void PackageArgument_ShowsIt_InstallOrCancel(string button, int exit, string marker, bool cleanFoldersStay)
         {
-            string package = Touch("/Temp/fwtest/N9923A_A.05");
+            string package = Touch("/Temp/fwtest/update.PKG");
             Touch("/Temp/fwtest/c1/sub/file");
             Directory.CreateDirectory("/Temp/fwtest/c2");
             Action<Form> drive = button == null ? (Action<Form>)(f => f.Close()) : Click(button);
@@ -123,7 +125,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
             Assert.Equal(exit, Run(drive, package, "/CLEAN", "/Temp/fwtest/c1,/Temp/fwtest/c2"));
 
             Assert.Contains("|" + package + "|", m_shown);
-            Assert.Contains("|N9927A|", m_shown); // no model given: the user picks one
+            Assert.Contains("|" + string.Join("|", s_models) + "|", m_shown); // no model given: the user picks one
             Assert.True(File.Exists(marker));
             Assert.False(File.Exists(marker == Proceed ? Cancelled : Proceed));
             Assert.Equal(cleanFoldersStay, Directory.Exists("/Temp/fwtest/c1"));
@@ -134,28 +136,30 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
         [Fact]
         public void NoArgument_ShowsPackageFoundOnStorage()
         {
-            Touch("/Hard Disk/N9912A_A.02");
+            string package = Touch("/Hard Disk/" + s_models[0] + "_A.02");
 
             Assert.Equal(0, Run(Click("Cancel")));
 
-            Assert.Contains("|/Hard Disk/N9912A_A.02|", m_shown);
-            Assert.Contains("|N9912A|", m_shown);
-            Assert.DoesNotContain("N9927A", m_shown);
+            Assert.Contains("|" + package + "|", m_shown);
+            Assert.Contains("|" + s_models[0] + "|", m_shown);
+            Assert.DoesNotContain(s_models[2], m_shown);
         }
 
+        /// <summary>{0}, {1}, {2} in a path stand for the first three model names.</summary>
         [Theory]
-        [InlineData("/Hard Disk/N9912A_A.10", "N9912A", "/Hard Disk/N9912A_A.09", "/Hard Disk/N9912A_A.ZIP", "/Hard Disk/N9923A_A.99", "/Storage Card/N9912A_A.99")]
-        [InlineData("/Hard Disk2/N9923A", "N9923A", "/Hard Disk/N9923A_A.01")]
-        [InlineData("/Storage Card/N9927A_A.01", "N9927A", "/Storage Card/N9927A_A.ZIP")]
-        public void SearchForPackages_PicksHighestNonZipOnFirstRoot(string expected, string model, params string[] others)
+        [InlineData("/Hard Disk/{0}_A.10", 0, "/Hard Disk/{0}_A.09", "/Hard Disk/{0}_A.ZIP", "/Hard Disk/{1}_A.99", "/Storage Card/{0}_A.99")]
+        [InlineData("/Hard Disk2/{1}", 1, "/Hard Disk/{1}_A.01")]
+        [InlineData("/Storage Card/{2}_A.01", 2, "/Storage Card/{2}_A.ZIP")]
+        public void SearchForPackages_PicksHighestNonZipOnFirstRoot(string expected, int model, params string[] others)
         {
-            foreach (string file in others.Concat(new[] { expected })) Touch(file);
+            expected = string.Format(expected, s_models);
+            foreach (string file in others.Concat(new[] { expected })) Touch(string.Format(file, s_models));
             var config = new FWInstallConfig();
 
             var found = (FileInfo)s_program.GetMethod("SearchForPackages").Invoke(null, new object[] { config });
 
             Assert.Equal(expected, found.FullName);
-            Assert.Equal(model, config.m_Model);
+            Assert.Equal(s_models[model], config.m_Model);
         }
 
         [Theory]
@@ -164,7 +168,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
         public void PkgDir_QueuesPkgFiles_ReadsModelFromRootInfo(string rootInfo)
         {
             File.Delete(RootInfo);
-            File.WriteAllLines(rootInfo, new[] { "media", "root.PKG", "N9927A" });
+            File.WriteAllLines(rootInfo, new[] { "media", "root.PKG", s_models[2] });
             string a = Touch("/Temp/fwtest/pkg/A.PKG"), b = Touch("/Temp/fwtest/pkg/B.PKG");
             Touch("/Temp/fwtest/pkg/C.TXT");
 
@@ -173,15 +177,15 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
             Assert.Contains("|" + a + "|", m_shown);
             Assert.Contains("|" + b + "|", m_shown);
             Assert.DoesNotContain("C.TXT", m_shown);
-            Assert.Contains("|N9927A|", m_shown);
-            Assert.DoesNotContain("N9923A", m_shown); // model known: no choice offered
+            Assert.Contains("|" + s_models[2] + "|", m_shown);
+            Assert.DoesNotContain(s_models[1], m_shown); // model known: no choice offered
             Assert.True(File.Exists(RootInfo));
         }
 
         [Fact]
         public void StartModeN_InstallsAfterCountdown()
         {
-            string package = Touch("/Temp/fwtest/N9912A_A.01");
+            string package = Touch("/Temp/fwtest/update.PKG");
             var clock = Stopwatch.StartNew();
 
             Assert.Equal(-1, Run(f => { }, "/S", "3", package));
@@ -200,7 +204,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
         [InlineData("/CLEAN")]
         public void OptionWithoutValue_PrintsUsageAndCancels(string option)
         {
-            Assert.Equal(0, Run(f => f.Close(), Touch("/Temp/fwtest/N9912A_A.01"), option));
+            Assert.Equal(0, Run(f => f.Close(), Touch("/Temp/fwtest/update.PKG"), option));
 
             Assert.Null(m_shown);
             Assert.Contains("Not enough command line args", m_output);
