@@ -220,11 +220,14 @@ namespace FoxScript {
                         r = gt(t);
                         break;                    
                     case Tokens.INT:
-                    case Tokens.UINT:
                     case Tokens.HEXINT:
-                        // All three integer literal kinds go through int.Parse on the raw token
+                        // Both decimal integer literal kinds go through int.Parse on the raw token
                         // text, so every literal must fit in a signed 32-bit int.
                         r = int.Parse(t.Text);
+                        break;
+                    case Tokens.UINT:
+                        // A hex literal such as 0x1F or -0x1F is read in base 16 without its sign.
+                        r = Convert.ToInt32(t.Text.TrimStart('+', '-'), 16) * (t.Text.StartsWith("-") ? -1 : 1);
                         break;
                     case Tokens.ESC_SEQ:
                         r = esc(t);
@@ -313,10 +316,9 @@ namespace FoxScript {
             }
             else if (value is string) {
                 string val =(string) value;
-                // For strings the index is taken from the subscript token's literal text and is
-                // not evaluated, so only a numeric literal works here. For example, "abc"[1] gives
-                // "b".
-                string r = new string(val[int.Parse(id)], 1);
+                // For strings the index is evaluated too, and an int or a numeric string is
+                // accepted. For example, "abc"[1] gives "b".
+                string r = new string(val[int.Parse(exec(index).ToString())], 1);
                 return r;
             }
             // Any value that is neither a list nor a string indexes to null without an error.
@@ -607,6 +609,9 @@ namespace FoxScript {
                 FunctionSymbol f = struc.def.ResolveMember(memberName) as FunctionSymbol;
                 MemorySpace oldSpace = currentSpace;
                 currentSpace = struc;                
+                // CallFunction pushes the struct only when it is not on top already, and pushes
+                // nothing when the arguments do not match, so only a frame it left is popped.
+                int depth = stack.Count;
                 try {    
                     r = CallFunction(f, t);
                 }
@@ -614,7 +619,7 @@ namespace FoxScript {
                     throw e;
                 }
                 finally {                    
-                    stack.Pop();
+                    if (stack.Count > depth) stack.Pop();
                     currentSpace = oldSpace;
                 }
             } else if (o is string) {
@@ -838,8 +843,8 @@ namespace FoxScript {
             if (!(structure is StructInstance)) {
                 // The failure paths report the error and return without assigning. Execution
                 // continues.
-                string valueStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
-                string structureStr = (((CommonTokenStream)parser.TokenStream).ToString()).Substring(lhs.TokenStartIndex, lhs.TokenStopIndex);
+                string valueStr = ((CommonTokenStream)parser.TokenStream).ToString(lhs.TokenStartIndex, lhs.TokenStopIndex - 2);
+                string structureStr = ((CommonTokenStream)parser.TokenStream).ToString(lhs.TokenStartIndex, lhs.TokenStopIndex);
                 listener.Error(valueStr + " is not a struct in " + structureStr, varNode);
                 return;
             }
@@ -1220,13 +1225,12 @@ namespace FoxScript {
                     first = false;
                 }
             }
-            // The type is looked up without throwing and with ignoreCase true, so the case of the
-            // script's name does not matter. Activator needs a public parameterless constructor.
+            // The type, with its bracket suffix, is looked up without throwing and with ignoreCase
+            // true, so the case of the script's name does not matter. Activator needs a public
+            // parameterless constructor.
+            fullName += indexStr;
             type = Type.GetType(fullName, false, true);
             if (type != null) {
-                // The bracket suffix is appended only to the local name after the type has been
-                // resolved. It has no effect on which type is created.
-                fullName += indexStr;
                 structInstance = Activator.CreateInstance(type);
             } else {
                 throw new Exception("No such struct or type: " + fullName);

@@ -71,7 +71,7 @@ namespace FoxScript
                         // name.
                         type = typeof(Agilent.CYVOTOR.Explorer.Utility.Complex);
                     }
-                    if (type != null)
+                    if (type != null && IsSanitizedType(type))
                     {
                         XmlSerializer valueSerializer = new XmlSerializer(type);
                         // Added through base.Add, so loading bypasses the read-only and null
@@ -88,9 +88,23 @@ namespace FoxScript
                     reader.ReadEndElement();
                     reader.MoveToContent();
                 }
+                else
+                {
+                    // White space, a comment or another element is stepped over.
+                    reader.Skip();
+                }
             }
             // Consumes the list's own end tag so the caller's reader continues after it.
             reader.ReadEndElement();
+        }
+
+        /// <summary>
+        /// The types that ReadXml creates: those that CheckSanitized lets through.
+        /// </summary>
+        internal static bool IsSanitizedType(Type type)
+        {
+            return type == typeof(string) || type == typeof(int) || type == typeof(double) || type == typeof(Agilent.CYVOTOR.Explorer.Utility.Complex) || type == typeof(bool)
+                || type == typeof(SerializableArrayList) || type == typeof(SerializableDictionary);
         }
 
         /// <summary>
@@ -202,7 +216,7 @@ namespace FoxScript
                 }
                 else
                 {
-                    this.Remove(key);
+                    base.RemoveAt(key);
                 }
             }
         }
@@ -259,7 +273,6 @@ namespace FoxScript
         /// <returns>The numeric index or -1 if not found</returns>
         public int IndexOf(object item)
         {
-            CheckReadOnly();
             return base.IndexOf(item);
         }
 

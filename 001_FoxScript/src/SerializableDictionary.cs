@@ -255,7 +255,7 @@ namespace FoxScript
                         // Complex is outside both searched namespaces, so it is matched by name.
                         type = typeof(Agilent.CYVOTOR.Explorer.Utility.Complex);
                     }
-                    if (type != null)
+                    if (type != null && SerializableArrayList.IsSanitizedType(type))
                     {
                         XmlSerializer valueSerializer = new XmlSerializer(type);
                         // A duplicate Key in the XML throws, since Add refuses existing keys.
@@ -269,6 +269,11 @@ namespace FoxScript
                     // Closes the Item wrapper, then skips whitespace to the next node.
                     reader.ReadEndElement();
                     reader.MoveToContent();
+                }
+                else
+                {
+                    // White space, a comment or another element is stepped over.
+                    reader.Skip();
                 }
             }
             // Consumes the dictionary's end tag for the caller.

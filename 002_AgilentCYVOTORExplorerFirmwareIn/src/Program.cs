@@ -17,7 +17,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
         private static void Usage()
         {
             Console.WriteLine("Command Line Args: [/S {0|n|-1} ][/E {0|-1}] [/PKG <dir>] [/SELECTOR <model>] [<Package File>] [<Package File>] [/CLEAN <folder>] [/CHKSIZE <folder=freeMB> \n");
-            File.Create("\\Temp\\.fwinstall_cancelled");
+            File.Create("\\Temp\\.fwinstall_cancelled").Close();
         }
         
 
@@ -105,7 +105,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
             File.Delete("\\Temp\\.fwinstall_cancelled");
             File.Delete("\\Temp\\.fwinstall_proceed");           
             if (!File.Exists("\\Temp\\.fwinstall_prompting"))
-                File.Create("\\Temp\\.fwinstall_prompting");
+                File.Create("\\Temp\\.fwinstall_prompting").Close();
             FWInstallConfig InstallArgs = new FWInstallConfig();
             // If the file system is known bad, we have to exit through this path
             if (InstallArgs.m_LogDirVolumeFull)
@@ -116,7 +116,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                 Console.WriteLine("*  Please delete some files and try again                       *");
                 Console.WriteLine("*****************************************************************");
                 Thread.Sleep(30000);
-                File.Create("\\Temp\\.fwinstall_cancelled");
+                File.Create("\\Temp\\.fwinstall_cancelled").Close();
                 // The log volume is full, so the method returns before any argument is parsed or
                 // any package is searched for.
                 return InstallArgs.m_exitAction;
@@ -166,9 +166,9 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                             InstallArgs.m_rootPackage = sr.ReadLine();
                             try
                             {
-                                // The model line may be missing. In that case m_Model ends up
-                                // null, so the user picks the model.
-                                InstallArgs.m_Model = sr.ReadLine();
+                                // A model given with /SELECTOR stays. The model line may be
+                                // missing; with neither, m_Model stays null and the user picks.
+                                InstallArgs.m_Model = InstallArgs.m_Model ?? sr.ReadLine();
                             }
                             catch
                             {
@@ -195,8 +195,13 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                         Usage();
                         return 0;
                     }
-                    // Int32.Parse throws on a non-numeric value, and nothing here catches it.
-                    InstallArgs.m_startMode = Int32.Parse(Args[i]);
+                    // A non-numeric value is a bad argument, like a missing one.
+                    if (!Int32.TryParse(Args[i], out InstallArgs.m_startMode))
+                    {
+                        Console.WriteLine("Bad command line arg " + Args[i]);
+                        Usage();
+                        return 0;
+                    }
                     i++;
                 }
                 else if (Args[i].ToUpper().CompareTo("/E") == 0)
@@ -208,7 +213,12 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                         Usage();
                         return 0;
                     }
-                    InstallArgs.m_exitMode = Int32.Parse(Args[i]);
+                    if (!Int32.TryParse(Args[i], out InstallArgs.m_exitMode))
+                    {
+                        Console.WriteLine("Bad command line arg " + Args[i]);
+                        Usage();
+                        return 0;
+                    }
                     i++;
                 }
                 else if (Args[i].ToUpper().CompareTo("/SELECTOR") == 0)
@@ -233,6 +243,19 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                         return 0;
                     }
                     InstallArgs.m_CleanFolders = Args[i].Split(new Char[]{ ',' });
+                    i++;
+                }
+                else if (Args[i].ToUpper().CompareTo("/CHKSIZE") == 0)
+                {
+                    i++;
+                    if (i == Args.Length)
+                    {
+                        Console.WriteLine("Not enough command line args");
+                        Usage();
+                        return 0;
+                    }
+                    // The prompt makes no size check of its own: the option and its argument are
+                    // only kept from being taken for package files.
                     i++;
                 }
                 else
@@ -269,7 +292,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
             // With no package, start mode -1 still opens the form, and any other mode cancels.
             if (InstallArgs.m_PackageList.Count == 0 && InstallArgs.m_startMode != -1)
             {
-                File.Create("\\Temp\\.fwinstall_cancelled");
+                File.Create("\\Temp\\.fwinstall_cancelled").Close();
                 return 0;
             }
             else
@@ -279,7 +302,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                 // value is returned.
                 if(InstallArgs.m_exitAction >= 0)
                 {
-                    File.Create("\\Temp\\.fwinstall_cancelled");
+                    File.Create("\\Temp\\.fwinstall_cancelled").Close();
                 }
                 return InstallArgs.m_exitAction;
             }

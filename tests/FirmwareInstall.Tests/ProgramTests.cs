@@ -122,9 +122,10 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall.Tests
             Directory.CreateDirectory("/Temp/fwtest/c2");
             Action<Form> drive = button == null ? (Action<Form>)(f => f.Close()) : Click(button);
 
-            Assert.Equal(exit, Run(drive, package, "/CLEAN", "/Temp/fwtest/c1,/Temp/fwtest/c2"));
+            Assert.Equal(exit, Run(drive, package, "/CLEAN", "/Temp/fwtest/c1,/Temp/fwtest/c2", "/CHKSIZE", "/UserData=1"));
 
             Assert.Contains("|" + package + "|", m_shown);
+            Assert.DoesNotContain("CHKSIZE", m_shown); // an option, not a package
             Assert.Contains("|" + string.Join("|", s_models) + "|", m_shown); // no model given: the user picks one
             Assert.True(File.Exists(marker));
             Assert.False(File.Exists(marker == Proceed ? Cancelled : Proceed));

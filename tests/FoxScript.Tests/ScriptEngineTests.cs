@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
+using System.Xml;
 using System.Xml.Serialization;
 using Agilent.CYVOTOR.Explorer.Utility;
 using Xunit;
@@ -42,6 +44,9 @@ namespace FoxScript.Tests
         [InlineData("a = 7;\nb = a / 2;\nprint b * 3 - 1;\n", "8")]
         [InlineData("x = 1.5;\nprint x * 3.0 + 1;\n", "5.5")]
         [InlineData("s = \"fox\";\nprint s + \"script\";\n", "foxscript")]
+        // hex literals, and a string indexed by an expression
+        [InlineData("print 0x1F + 1;\nprint -0x10;\n", "32\n-16")]
+        [InlineData("s = \"abc\";\ni = 1;\nprint s[i];\nprint s[i + 1];\n", "b\nc")]
         // print, if/else, while
         [InlineData("print 1 == 1;\nprint \"a\" != \"a\";\n", "True\nFalse")]
         [InlineData("x = 5;\nif (x > 3) {\nprint \"big\";\n} else {\nprint \"small\";\n}\nif (x < 3) {\nprint \"big\";\n} else {\nprint \"small\";\n}\n", "big\nsmall")]
@@ -50,8 +55,9 @@ namespace FoxScript.Tests
         [InlineData("def diff(a, b) {\nreturn a - b;\n}\ndef fact(n) {\nif (n < 2) {\nreturn 1;\n}\nreturn n * fact(n - 1);\n}\nprint diff(5, 2);\nprint fact(5);\n", "3\n120")]
         // a struct with fields and a method
         [InlineData("struct Point {\nx,\ny,\ndef Shift(d) {\nx = x + d;\n}\n}\np = new Point;\np.x = 1;\np.y = 2;\np.Shift(10);\nprint p.x;\nprint p.y;\n", "11\n2")]
-        // new Array with element set and get
+        // new Array with element set and get; null removes the element at the index
         [InlineData("a = new Array;\na[0] = \"zero\";\na[1] = 1;\na[1] = 5;\nprint a[1];\nprint a[0];\nprint a.Count();\n", "5\nzero\n2")]
+        [InlineData("a = new Array;\na[0] = 5;\na[1] = 0;\na[0] = null;\nprint a[0];\nprint a.Count();\n", "0\n1")]
         // new Dictionary with its methods
         [InlineData("d = new Dictionary;\nd.Add(\"k\", 2);\nprint d.Get(\"k\");\nprint d.ContainsKey(\"k\");\nprint d.Get(\"missing\") == null;\nk = d.GetKeys();\nprint k.Count();\n", "2\nTrue\nTrue\n1")]
         // the string, double and int helpers in call()
@@ -75,10 +81,12 @@ namespace FoxScript.Tests
             Assert.Contains("line 2: Variable not defined y", Run("x = 1;\nprint y;\n"));
         }
 
-        [Fact]
-        public void TooFewArguments_ReportsMismatch()
+        [Theory]
+        [InlineData("def f(a, b) {\nreturn a;\n}\nx = f(1);\n")]
+        [InlineData("struct P {\nx,\ndef f(d) {\nx = d;\n}\n}\np = new P;\np.f();\n")]
+        public void TooFewArguments_ReportsMismatch(string script)
         {
-            string output = Run("def f(a, b) {\nreturn a;\n}\nx = f(1);\ny = 2;\nprint y;\n");
+            string output = Run(script + "y = 2;\nprint y;\n");
             Assert.Equal("function f argument list mismatch\n\n2", output);
         }
 
@@ -113,10 +121,16 @@ namespace FoxScript.Tests
             list.Add(true);
             list.Add(dict);
 
+            // Indented, so white space stands between the items, which the read steps over.
             XmlSerializer serializer = new XmlSerializer(typeof(SerializableArrayList));
             StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, list);
-            SerializableArrayList back = (SerializableArrayList)serializer.Deserialize(new StringReader(writer.ToString()));
+            using (XmlWriter xml = XmlWriter.Create(writer, new XmlWriterSettings { Indent = true }))
+            {
+                serializer.Serialize(xml, list);
+            }
+            Task<object> read = Task.Run(() => serializer.Deserialize(XmlReader.Create(new StringReader(writer.ToString()))));
+            Assert.True(read.Wait(10000), "ReadXml did not return");
+            SerializableArrayList back = (SerializableArrayList)read.Result;
 
             Assert.Equal(4, back.Count());
             Assert.Equal("s", back[0]);
@@ -127,6 +141,23 @@ namespace FoxScript.Tests
             Assert.Equal(3, z.Real);
             Assert.Equal(-4, z.Imaginary);
             Assert.Equal(7, backDict["n"]);
+        }
+
+        [Fact]
+        public void SerializableCollections_ReadOnlyTheTypesTheyAllow()
+        {
+            SerializableArrayList list = new SerializableArrayList();
+            list.Add(DateTime.Today);
+            SerializableDictionary dict = new SerializableDictionary();
+            dict.Add("t", DateTime.Today);
+
+            foreach (object collection in new object[] { list, dict })
+            {
+                XmlSerializer serializer = new XmlSerializer(collection.GetType());
+                StringWriter writer = new StringWriter();
+                serializer.Serialize(writer, collection);
+                Assert.ThrowsAny<Exception>(() => serializer.Deserialize(new StringReader(writer.ToString())));
+            }
         }
 
         [Fact]
