@@ -10,8 +10,8 @@ options {
 	language = CSharp2;
 	output = AST;
 	ASTLabelType = FoxScriptAST;
-	// the token types of FoxScript.tokens: the interpreter's Tokens class
-	// uses these numbers
+	// the token types of FoxScript.tokens, which the interpreter reads as
+	// the parser's constants
 	tokenVocab = FoxScript;
 }
 

@@ -6,50 +6,6 @@ using System.Xml.Serialization;
 
 namespace FoxScript {    
     public class Interpreter {
-        /// <summary>
-        /// These values must match the token type numbers in the generated lexer and parser. If the
-        /// grammar is regenerated and the numbers shift, every switch on t.Type below will send
-        /// nodes to the wrong handler.
-        /// </summary>
-        private static class Tokens {
-            public const int ARGS = 4;
-            public const int BLOCK = 6;
-            public const int CALL = 7;
-            public const int LBRACKET = 8;
-            public const int DOT = 9;
-            public const int CHAINCALL = 10;
-            public const int XML = 11;
-            public const int XAML = 12;
-            public const int IF = 14;
-            public const int ASSIGN = 16;
-            public const int PRINT = 17;
-            public const int WHILE = 18;
-            public const int RET = 19;
-            public const int ADD = 21;
-            public const int SUB = 22;
-            public const int MUL = 23;
-            public const int DIV = 24;
-            public const int EQ = 25;
-            public const int NEQ = 26;
-            public const int LT = 27;
-            public const int GT = 28;
-            public const int HASH = 30;
-            public const int NEW = 31;
-            public const int NIL = 33;
-            public const int WPF = 62;
-            public const int ARYACCESS = 66;
-            public const int DICTIONARY = 67;
-            public const int REF = 68;
-            public const int INT = 70;
-            public const int ID = 71;
-            public const int FLOAT = 72;
-            public const int BOOL = 73;
-            public const int STRING = 74;
-            public const int UINT = 75;
-            public const int ESC_SEQ = 76;
-            public const int HEXINT = 78;
-        }
-
         public IInterpreterListener listener;
         MemorySpace globals = new MemorySpace("globals");
         MemorySpace currentSpace;
@@ -175,87 +131,87 @@ namespace FoxScript {
             object r = null;            
             try {
                 switch (t.Type) {
-                    case Tokens.BLOCK:
+                    case FoxScriptParser.BLOCK:
                         block(t);
                         break;
-                    case Tokens.ASSIGN:
+                    case FoxScriptParser.ASSIGN:
                         assign(t);
                         break;
-                    case Tokens.RET:
+                    case FoxScriptParser.RETURN:
                         ret(t);
                         break;
-                    case Tokens.PRINT:
+                    case FoxScriptParser.PRINT:
                         print(t);
                         break;
-                    case Tokens.IF:
+                    case FoxScriptParser.IF:
                         ifstat(t);
                         break;
-                    case Tokens.WHILE:
+                    case FoxScriptParser.WHILE:
                         whileloop(t);
                         break;
-                    case Tokens.CALL:
+                    case FoxScriptParser.CALL:
                         r = call(t);
                         break;
-                    case Tokens.NEW:
+                    case FoxScriptParser.NEW:
                         r = instance(t);
                         break;
-                    case Tokens.ADD:
+                    case FoxScriptParser.ADD:
                         r = add(t);
                         break;
-                    case Tokens.SUB:
-                    case Tokens.MUL:
-                    case Tokens.DIV:
+                    case FoxScriptParser.SUB:
+                    case FoxScriptParser.MUL:
+                    case FoxScriptParser.DIV:
                         r = op(t);
                         break;
-                    case Tokens.EQ:
+                    case FoxScriptParser.EQ:
                         r = eq(t);
                         break;
-                    case Tokens.NEQ:
+                    case FoxScriptParser.NEQ:
                         r = neq(t);
                         break;
-                    case Tokens.LT:
+                    case FoxScriptParser.LT:
                         r = lt(t);
                         break;
-                    case Tokens.GT:
+                    case FoxScriptParser.GT:
                         r = gt(t);
                         break;                    
-                    case Tokens.INT:
-                    case Tokens.HEXINT:
+                    case FoxScriptParser.INTEGER:
+                    case FoxScriptParser.INT:
                         // Both decimal integer literal kinds go through int.Parse on the raw token
                         // text, so every literal must fit in a signed 32-bit int.
                         r = int.Parse(t.Text);
                         break;
-                    case Tokens.UINT:
+                    case FoxScriptParser.HEXNUM:
                         // A hex literal such as 0x1F or -0x1F is read in base 16 without its sign.
                         r = Convert.ToInt32(t.Text.TrimStart('+', '-'), 16) * (t.Text.StartsWith("-") ? -1 : 1);
                         break;
-                    case Tokens.ESC_SEQ:
+                    case FoxScriptParser.ESC_SEQ:
                         r = esc(t);
                         break;
-                    case Tokens.BOOL:
+                    case FoxScriptParser.BOOLEAN:
                         r = Boolean.Parse(t.Text);
                         break;
-                    case Tokens.ID:
-                        // A bare identifier evaluates to its own name as a string, not to the
-                        // variable's value. Values are read through the REF/HASH nodes via load().
+                    case FoxScriptParser.CHAR:
+                        // A character literal evaluates to its token text, quotes included, as a
+                        // string. Variables are read through the ID and DOT nodes via load().
                         r = t.Text;
                         break;
-                    case Tokens.NIL:
+                    case FoxScriptParser.NULL:
                         r = null;
                         break;
-                    case Tokens.FLOAT:
+                    case FoxScriptParser.FLOAT:
                         r = double.Parse(t.Text);
                         break;
-                    case Tokens.STRING:
+                    case FoxScriptParser.STRING:
                         // Trim strips every leading and trailing double quote, not just one pair.
                         // For example, the token text `""a""` becomes `a`.
                         r = t.Text.Trim(new char[] { '"' });
                         break;
-                    case Tokens.REF:
-                    case Tokens.HASH:
+                    case FoxScriptParser.ID:
+                    case FoxScriptParser.DOT:
                         r = load(t);                        
                         break;
-                    case Tokens.ARYACCESS:
+                    case FoxScriptParser.ARRAY:
                         r = arrayaccess(t);
                         break;
                     default:
@@ -329,7 +285,7 @@ namespace FoxScript {
             object returnValue = null;            
             // A non-block node is only reported, not rejected. Its children are still executed in
             // order.
-            if (t.Type != Tokens.BLOCK) {
+            if (t.Type != FoxScriptParser.BLOCK) {
                 listener.Error("not a block: " + t.ToStringTree());                
             }            
 
@@ -353,7 +309,7 @@ namespace FoxScript {
             currentSpace = functionSymbols;
             FoxScriptAST args = null;
             foreach (ITree child in t.Children) {
-                if (child.Type == Tokens.ARGS) {
+                if (child.Type == FoxScriptParser.ARGS) {
                     args = (FoxScriptAST)child;
                     break;
                 }
@@ -413,15 +369,15 @@ namespace FoxScript {
 
         /// <summary>
         /// This calls a .NET member on an arbitrary object by reflection. The member name comes
-        /// from the first DOT child. A public method is preferred, and a property with the same
+        /// from the first FUNC child. A public method is preferred, and a property with the same
         /// name is used only when no method matches.
         /// </summary>
         private object CallObject(object theObject, FoxScriptAST t) {
             object r = null;
             string functionName = null;
             foreach (BaseTree child in t.Children) {
-                if (child.Type != Tokens.DOT) continue;
-                if (child.Type == Tokens.DOT) {
+                if (child.Type != FoxScriptParser.FUNC) continue;
+                if (child.Type == FoxScriptParser.FUNC) {
                     functionName = child.GetChild(0).Text;                    
                     break;
                 }
@@ -458,7 +414,7 @@ namespace FoxScript {
 
                 FoxScriptAST args = null;
                 foreach (ITree child in t.Children) {
-                    if (child.Type == Tokens.ARGS) {
+                    if (child.Type == FoxScriptParser.ARGS) {
                         args = (FoxScriptAST)child;
                         break;
                     }
@@ -599,7 +555,7 @@ namespace FoxScript {
             } else if (o is MemorySpace) {
                 string memberName = "";
                 foreach (BaseTree child in t.Children) {
-                    if (child.Type != Tokens.DOT) continue;
+                    if (child.Type != FoxScriptParser.FUNC) continue;
                     memberName = child.GetChild(0).Text;
                     break;
                 }
@@ -626,9 +582,9 @@ namespace FoxScript {
                 string op = "";
                 FoxScriptAST args = null;
                 foreach (BaseTree child in t.Children) {
-                    if (child.Type == Tokens.DOT) {
+                    if (child.Type == FoxScriptParser.FUNC) {
                         op = child.GetChild(0).Text;
-                    } else if (child.Type == Tokens.ARGS) {
+                    } else if (child.Type == FoxScriptParser.ARGS) {
                         args = (FoxScriptAST)child;
                     }
                 }
@@ -741,9 +697,9 @@ namespace FoxScript {
                 string op = "";
                 FoxScriptAST args = null;
                 foreach (BaseTree child in t.Children) {
-                    if (child.Type == Tokens.DOT) {
+                    if (child.Type == FoxScriptParser.FUNC) {
                         op = child.GetChild(0).Text;
-                    } else if (child.Type == Tokens.ARGS) {
+                    } else if (child.Type == FoxScriptParser.ARGS) {
                         args = (FoxScriptAST)child;
                     }
                 }
@@ -767,9 +723,9 @@ namespace FoxScript {
                 string op = "";
                 FoxScriptAST args = null;
                 foreach (BaseTree child in t.Children) {
-                    if (child.Type == Tokens.DOT) {
+                    if (child.Type == FoxScriptParser.FUNC) {
                         op = child.GetChild(0).Text;
-                    } else if (child.Type == Tokens.ARGS) {
+                    } else if (child.Type == FoxScriptParser.ARGS) {
                         args = (FoxScriptAST)child;
                     }
                 }
@@ -782,12 +738,12 @@ namespace FoxScript {
                         throw new Exception("Unknown operation " + op);
                 }
             } else {
-                // The first call is made on o. Then each CHAINCALL child is applied in order to
+                // The first call is made on o. Then each OBJCALL child is applied in order to
                 // the previous result, so `a.B().C()` calls C on whatever B returned.
                 r = CallObject(o, t);
                 var calls = new System.Collections.ArrayList();
                 foreach (BaseTree child in t.Children) {                    
-                    if (child.Type != Tokens.CHAINCALL) continue;
+                    if (child.Type != FoxScriptParser.OBJCALL) continue;
                     calls.Add(child);
                 }
                 foreach (BaseTree child in calls) {                    
@@ -820,10 +776,10 @@ namespace FoxScript {
 
             // Field and element targets get their own paths. Only plain names reach the code
             // below.
-            if (lhs.Type == Tokens.HASH) {
+            if (lhs.Type == FoxScriptParser.DOT) {
                 fieldassign(lhs, value);
                 return;
-            } else if (lhs.Type == Tokens.ARYACCESS) {
+            } else if (lhs.Type == FoxScriptParser.ARRAY) {
                 arrayassign(lhs, value);
                 return;
             }
@@ -1013,13 +969,13 @@ namespace FoxScript {
             // Two strings joined with + are concatenated. For example, "a"+"b" gives "ab". A
             // string paired with anything else falls through to numeric parsing below.
             if (lhs is string && rhs is string
-                && t.Type == Tokens.ADD) {
+                && t.Type == FoxScriptParser.ADD) {
                 switch (t.Type) {
-                    case Tokens.ADD:                        
+                    case FoxScriptParser.ADD:                        
                         return lhs.ToString() + rhs.ToString();                        
-                    case Tokens.SUB:
-                    case Tokens.MUL:
-                    case Tokens.DIV:
+                    case FoxScriptParser.SUB:
+                    case FoxScriptParser.MUL:
+                    case FoxScriptParser.DIV:
                         throw new Exception("Strings can't be subtracted, multiplied or divided");                        
                 }
             }
@@ -1038,13 +994,13 @@ namespace FoxScript {
                     drhs = Convert.ToDouble(rhs);
                 }
                 switch (t.Type) {
-                    case Tokens.ADD:                        
+                    case FoxScriptParser.ADD:                        
                         return dlhs + drhs;                        
-                    case Tokens.SUB:                        
+                    case FoxScriptParser.SUB:                        
                         return dlhs - drhs;                        
-                    case Tokens.MUL:                        
+                    case FoxScriptParser.MUL:                        
                         return dlhs * drhs;                        
-                    case Tokens.DIV:
+                    case FoxScriptParser.DIV:
                         return dlhs / drhs;                        
                 }
             }
@@ -1055,13 +1011,13 @@ namespace FoxScript {
                 dleft = Convert.ToDouble(lhs);
                 dright = Convert.ToDouble(rhs);
                 switch (t.Type) {
-                    case Tokens.ADD:                        
+                    case FoxScriptParser.ADD:                        
                         return dleft + dright;                        
-                    case Tokens.SUB:                        
+                    case FoxScriptParser.SUB:                        
                         return dleft - dright;                        
-                    case Tokens.MUL:                        
+                    case FoxScriptParser.MUL:                        
                         return dleft * dright;                        
-                    case Tokens.DIV:                        
+                    case FoxScriptParser.DIV:                        
                         return dleft / dright;                        
                 }
             }
@@ -1071,13 +1027,13 @@ namespace FoxScript {
                 lleft = (int)lhs;
                 rright = (int)rhs;
                 switch (t.Type) {
-                    case Tokens.ADD:                        
+                    case FoxScriptParser.ADD:                        
                         return lleft + rright;                        
-                    case Tokens.SUB:                        
+                    case FoxScriptParser.SUB:                        
                         return lleft - rright;                        
-                    case Tokens.MUL:                        
+                    case FoxScriptParser.MUL:                        
                         return lleft * rright;                        
-                    case Tokens.DIV:                        
+                    case FoxScriptParser.DIV:                        
                         return lleft / rright;                        
                 }
             }
@@ -1094,7 +1050,7 @@ namespace FoxScript {
         }
 
         public object load(FoxScriptAST t) {
-            if (t.Type == Tokens.HASH) {
+            if (t.Type == FoxScriptParser.DOT) {
                 return fieldload(t);
             }
             // Field reads go through fieldload. Plain names are looked up from the stack top, then
@@ -1192,18 +1148,18 @@ namespace FoxScript {
             bool first = true;
             string indexStr = "";
             Type type=null;            
-            if (nameNode.Type == Tokens.WPF ||
-                nameNode.Type == Tokens.XAML ||
-                nameNode.Type == Tokens.XML){
+            if (nameNode.Type == FoxScriptParser.CONTROL ||
+                nameNode.Type == FoxScriptParser.MEAS ||
+                nameNode.Type == FoxScriptParser.GUI){
                 if(HostInterpreter!=null){
                     return HostInterpreter.EvalAST(nameNode);
                 } else {
                     throw new Exception("No host interpreter available for " + nameNode.Text);
                 }
-            }else if(nameNode.Type == Tokens.ARYACCESS){
+            }else if(nameNode.Type == FoxScriptParser.ARRAY){
                 structInstance = new SerializableArrayList();
                 return structInstance;
-            }else if(nameNode.Type == Tokens.DICTIONARY){
+            }else if(nameNode.Type == FoxScriptParser.DICTIONARY){
                 structInstance = new SerializableDictionary();
                 return structInstance;
             }
@@ -1211,7 +1167,7 @@ namespace FoxScript {
             // Child texts are joined with '.' to form the type name, such as
             // System.Text.StringBuilder. Bracket groups are collected separately into indexStr.
             foreach (BaseTree child in t.Children) {
-                if (child.Type == Tokens.LBRACKET) {
+                if (child.Type == FoxScriptParser.PARMS) {
                     indexStr += "[";
                     foreach (BaseTree index in child.Children) {
                         indexStr += index.Text;
