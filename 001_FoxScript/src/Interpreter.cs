@@ -355,9 +355,6 @@ namespace FoxScript {
             catch (ReturnValue rv) {
                 r = rv.value;
             }
-            catch (Exception e) {
-                throw e;
-            }
             finally {
                 // Only the function frame is popped. The caller space pushed above stays on the
                 // stack.
@@ -377,10 +374,8 @@ namespace FoxScript {
             string functionName = null;
             foreach (BaseTree child in t.Children) {
                 if (child.Type != FoxScriptParser.FUNC) continue;
-                if (child.Type == FoxScriptParser.FUNC) {
-                    functionName = child.GetChild(0).Text;                    
-                    break;
-                }
+                functionName = child.GetChild(0).Text;
+                break;
             }            
             if (functionName == null || functionName=="")
                 throw new Exception("CALL could not find proper FUNC child node");
@@ -481,7 +476,7 @@ namespace FoxScript {
                         + ". Error: "
                         + e.Message + ". "
                         + (e.InnerException != null ? e.InnerException.Message : ""), t);
-                    throw e; // so that we don't wipe the stack trace
+                    throw; // so that we don't wipe the stack trace
                 }
             }
             return r;
@@ -571,9 +566,6 @@ namespace FoxScript {
                 try {    
                     r = CallFunction(f, t);
                 }
-                catch (Exception e) {
-                    throw e;
-                }
                 finally {                    
                     if (stack.Count > depth) stack.Pop();
                     currentSpace = oldSpace;
@@ -639,22 +631,19 @@ namespace FoxScript {
                     case "Replace":
                         string original = (string)exec((FoxScriptAST)args.GetChild(0));
                         string replacement = (string)exec((FoxScriptAST)args.GetChild(1));
-                        string str = (string)o;
-                        r = str.Replace(original, replacement);
+                        r = ((string)o).Replace(original, replacement);
                         break;
                     case "TrimEnd":
                         // This removes that many characters from the end. For example, "hello"
                         // with 2 gives "hel". A count larger than the length throws.
-                        int toTrimb1 = (int)exec((FoxScriptAST)args.GetChild(0));
-                        string str2 = (string)o;
-                        r = str2.Substring(0, str2.Length - toTrimb1);
+                        int endCount = (int)exec((FoxScriptAST)args.GetChild(0));
+                        r = ((string)o).Substring(0, ((string)o).Length - endCount);
                         break;
                     case "TrimBegin":
                         // This drops that many characters from the start. For example, "hello"
                         // with 2 gives "llo".
-                        int toTrimb = (int)exec((FoxScriptAST)args.GetChild(0));
-                        string r1 = (string)o;
-                        r = r1.Substring(toTrimb);
+                        int startCount = (int)exec((FoxScriptAST)args.GetChild(0));
+                        r = ((string)o).Substring(startCount);
                         break;
                     case "Substring":
                         // Integer arguments are unboxed with a direct (int) cast, so a double
@@ -664,23 +653,19 @@ namespace FoxScript {
                         r = ((string)o).Substring(startIndex, length);
                         break;
                     case "Contains":
-                        string sc = (string)o;
                         string scToContain = (string)exec((FoxScriptAST)args.GetChild(0));
-                        r = sc.Contains(scToContain);
+                        r = ((string)o).Contains(scToContain);
                         break;
                     case "ToLower":
-                        string stl = (string)o;
-                        r = stl.ToLower();
+                        r = ((string)o).ToLower();
                         break;
                     case "ToUpper":
-                        string stup = (string)o;
-                        r = stup.ToUpper();
+                        r = ((string)o).ToUpper();
                         break;
                     case "Insert":
-                        string sins = (string)o;
                         int index = (int)exec((FoxScriptAST)args.GetChild(0));
                         string stri = (string)exec((FoxScriptAST)args.GetChild(1));
-                        r = sins.Insert(index, stri);
+                        r = ((string)o).Insert(index, stri);
                         break;
                     case "IsEmpty":
                         string sie = (string)o;
@@ -1157,11 +1142,9 @@ namespace FoxScript {
                     throw new Exception("No host interpreter available for " + nameNode.Text);
                 }
             }else if(nameNode.Type == FoxScriptParser.ARRAY){
-                structInstance = new SerializableArrayList();
-                return structInstance;
+                return new SerializableArrayList();
             }else if(nameNode.Type == FoxScriptParser.DICTIONARY){
-                structInstance = new SerializableDictionary();
-                return structInstance;
+                return new SerializableDictionary();
             }
 
             // Child texts are joined with '.' to form the type name, such as

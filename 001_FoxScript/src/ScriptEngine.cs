@@ -34,15 +34,15 @@ namespace FoxScript
         /// <summary>
         /// Create a new scripting environment
         /// </summary>
-        /// <param name="listenter">Where messages go</param>
+        /// <param name="listener">Where messages go</param>
         /// <param name="hostInterpreter">Access to the host program and, through
         /// <c>Engine</c>, this object.</param>
         /// <param name="name">A name for the engine</param>
-        public ScriptEngine(IInterpreterListener listenter, IHostInterpreter hostInterpreter, string name)
+        public ScriptEngine(IInterpreterListener listener, IHostInterpreter hostInterpreter, string name)
         {
             // Each engine owns one interpreter, so state persists between runs of the same engine.
             TheInterpreter = new Interpreter();
-            TheInterpreter.listener = listenter;
+            TheInterpreter.listener = listener;
             TheInterpreter.HostInterpreter = hostInterpreter;
             TheInterpreter.Engine = this;
             // Gives the host a route back to this engine; hostInterpreter must not be null.

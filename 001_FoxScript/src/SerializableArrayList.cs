@@ -76,7 +76,7 @@ namespace FoxScript
                         XmlSerializer valueSerializer = new XmlSerializer(type);
                         // Added through base.Add, so loading bypasses the read-only and null
                         // checks.
-                        object item = (object)valueSerializer.Deserialize(reader);
+                        object item = valueSerializer.Deserialize(reader);
                         base.Add(item);
                     }
                     else

@@ -259,7 +259,7 @@ namespace FoxScript
                     {
                         XmlSerializer valueSerializer = new XmlSerializer(type);
                         // A duplicate Key in the XML throws, since Add refuses existing keys.
-                        Add(key, (object)valueSerializer.Deserialize(reader));
+                        Add(key, valueSerializer.Deserialize(reader));
                     }
                     else
                     {
