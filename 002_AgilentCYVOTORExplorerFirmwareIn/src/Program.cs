@@ -230,7 +230,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                         Usage();
                         return 0;
                     }
-                    InstallArgs.m_Model = (String)Args[i];
+                    InstallArgs.m_Model = Args[i];
                     i++;
                 }
                 else if (Args[i].ToUpper().CompareTo("/CLEAN") == 0)
@@ -261,7 +261,7 @@ namespace Agilent.CYVOTOR.Explorer.FirmwareInstall
                 else
                 {
                     
-                    InstallArgs.m_PackageList.Add((string)Args[i]);
+                    InstallArgs.m_PackageList.Add(Args[i]);
                     // The root info file is rewritten for each package argument, so only the last
                     // one remains.
                     File.Delete(InstallArgs.m_LogDir + "ROOTPACKAGEINFO.TXT");

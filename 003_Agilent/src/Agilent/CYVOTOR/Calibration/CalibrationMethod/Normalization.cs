@@ -56,9 +56,7 @@ namespace Agilent.CYVOTOR.Calibration.CalibrationMethod
         public void getRequiredMeasurements(Standard calStandard, 
             string kitClass, out string kitClassMeasurements)
         {
-            // The empty string assigned first is overwritten at once, so callers always receive
-            // null from this method, never an empty list.
-            kitClassMeasurements = "";
+            // Callers always receive null from this method, never an empty list.
             kitClassMeasurements = null;
         }
 
